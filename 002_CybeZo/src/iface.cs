@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace CybeZo
+{
+    public class iface
+    {
+        public iface()
+        {
+        }
+
+
+        // Interfaces
+        public interface ILongArrayPage
+        {
+            List<long> ParameterSelectedArray { get; }
+        }
+    }
+}
