@@ -8,6 +8,62 @@ namespace NorteDex.net.dravitix.www {
     
     public partial class DRAVITIXSystem : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private EswitchGrabFaxesToSendCompletedEventHandler au;
+        
+        private EswitchUnGrabFaxesToSendCompletedEventHandler av;
+        
+        private DownloadSoftwareUpdateCompletedEventHandler aw;
+        
+        private AlarmCheckInCompletedEventHandler ax;
+        
+        private AlarmRegisterErrorCompletedEventHandler ay;
+        
+        private GetAlarmStatusCompletedEventHandler az;
+        
+        private GetTimedOutAlarmsCompletedEventHandler ba;
+        
+        private GetErrorsAlarmsCompletedEventHandler bb;
+        
+        private LoadGroupNumbersCompletedEventHandler bc;
+        
+        private LoadVoiceApplicationsCompletedEventHandler bd;
+        
+        private LoadVoiceInstructionsCompletedEventHandler be;
+        
+        private LoadVoiceRecordingsCompletedEventHandler bf;
+        
+        private LoadVoiceTimeConditionsCompletedEventHandler bg;
+        
+        private LoadVoiceExtensionsCompletedEventHandler bh;
+        
+        private LoadSystemVoiceRecordingsCompletedEventHandler bi;
+        
+        private GetVoiceAppStates4GroupCompletedEventHandler bj;
+        
+        private LoadVoiceApplicationCompletedEventHandler bk;
+        
+        private LoadVoiceInstructions4AppCompletedEventHandler bl;
+        
+        private LoadVoiceRecordings4AppCompletedEventHandler bm;
+        
+        private LoadVoiceTimeConditions4AppCompletedEventHandler bn;
+        
+        private LoadVoiceExtensions4AppCompletedEventHandler bo;
+        
+        private NewVoiceMessageCompletedEventHandler bp;
+        
+        private ClearGrabbedSMSCompletedEventHandler bq;
+        
+        private GrabSMSToSendCompletedEventHandler br;
+        
+        private UpdateSMSStatusCompletedEventHandler bs;
+        
+        private UpdateSMSDlrStatusCompletedEventHandler bt;
+        
+        private GetSMSDlrStatusCompletedEventHandler bu;
+        
+        private NewSmsMessageCompletedEventHandler bv;
+        
         /// <summary>
         /// Lock-free add or remove on a delegate field, so callers on different threads can
         /// subscribe and unsubscribe without a lock. T is constrained to class so it can go through
@@ -189,6 +245,24 @@ namespace NorteDex.net.dravitix.www {
         public event UpdateSMSStatusCompletedEventHandler UpdateSMSStatusCompleted {
             add { UpdateCompletedHandler(ref bs, value, true); }
             remove { UpdateCompletedHandler(ref bs, value, false); }
+        }
+        
+        /// <remarks/>
+        public event UpdateSMSDlrStatusCompletedEventHandler UpdateSMSDlrStatusCompleted {
+            add { UpdateCompletedHandler(ref bt, value, true); }
+            remove { UpdateCompletedHandler(ref bt, value, false); }
+        }
+        
+        /// <remarks/>
+        public event GetSMSDlrStatusCompletedEventHandler GetSMSDlrStatusCompleted {
+            add { UpdateCompletedHandler(ref bu, value, true); }
+            remove { UpdateCompletedHandler(ref bu, value, false); }
+        }
+        
+        /// <remarks/>
+        public event NewSmsMessageCompletedEventHandler NewSmsMessageCompleted {
+            add { UpdateCompletedHandler(ref bv, value, true); }
+            remove { UpdateCompletedHandler(ref bv, value, false); }
         }
     }
 }

@@ -1,8 +1,4 @@
 namespace NorteDex.net.dravitix.www {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DRAVITIX SystemSoap", Namespace="http://dravitix-tech.com/")]
     public partial class DRAVITIXSystem : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dravitix-tech.com/GrabFaxJobsToConvert", RequestNamespace="http://dravitix-tech.com/", ResponseNamespace="http://dravitix-tech.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public MessageJobDetails[] GrabFaxJobsToConvert(long handle, short site, int limit) {
@@ -28,9 +24,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGrabFaxJobsToConvertOperationCompleted(object arg) {
-            if ((this.GrabFaxJobsToConvertCompleted != null)) {
+            if ((this.ak != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GrabFaxJobsToConvertCompleted(this, new GrabFaxJobsToConvertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new GrabFaxJobsToConvertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -58,9 +54,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnUnGrabJobsOperationCompleted(object arg) {
-            if ((this.UnGrabJobsCompleted != null)) {
+            if ((this.al != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnGrabJobsCompleted(this, new UnGrabJobsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.al(this, new UnGrabJobsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -90,9 +86,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnCompleteNonMergeJobConversionOperationCompleted(object arg) {
-            if ((this.CompleteNonMergeJobConversionCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CompleteNonMergeJobConversionCompleted(this, new CompleteNonMergeJobConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new CompleteNonMergeJobConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,9 +116,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnMarkJobWithConversionErrorOperationCompleted(object arg) {
-            if ((this.MarkJobWithConversionErrorCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MarkJobWithConversionErrorCompleted(this, new MarkJobWithConversionErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new MarkJobWithConversionErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +146,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnUpdateFaxConversionOperationCompleted(object arg) {
-            if ((this.UpdateFaxConversionCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateFaxConversionCompleted(this, new UpdateFaxConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new UpdateFaxConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,9 +176,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnUpdateFaxStatusOperationCompleted(object arg) {
-            if ((this.UpdateFaxStatusCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateFaxStatusCompleted(this, new UpdateFaxStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new UpdateFaxStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +206,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnEswitchUpdateFaxStatusOperationCompleted(object arg) {
-            if ((this.EswitchUpdateFaxStatusCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EswitchUpdateFaxStatusCompleted(this, new EswitchUpdateFaxStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new EswitchUpdateFaxStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +232,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnNewFaxMessageOperationCompleted(object arg) {
-            if ((this.NewFaxMessageCompleted != null)) {
+            if ((this.ar != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewFaxMessageCompleted(this, new NewFaxMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ar(this, new NewFaxMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,9 +260,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnEswitchGetActiveJobsOperationCompleted(object arg) {
-            if ((this.EswitchGetActiveJobsCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EswitchGetActiveJobsCompleted(this, new EswitchGetActiveJobsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new EswitchGetActiveJobsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +292,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnEswitchGrabFaxesToSendOperationCompleted(object arg) {
-            if ((this.EswitchGrabFaxesToSendCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EswitchGrabFaxesToSendCompleted(this, new EswitchGrabFaxesToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new EswitchGrabFaxesToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +322,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnEswitchUnGrabFaxesToSendOperationCompleted(object arg) {
-            if ((this.EswitchUnGrabFaxesToSendCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EswitchUnGrabFaxesToSendCompleted(this, new EswitchUnGrabFaxesToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new EswitchUnGrabFaxesToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -352,9 +348,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnDownloadSoftwareUpdateOperationCompleted(object arg) {
-            if ((this.DownloadSoftwareUpdateCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DownloadSoftwareUpdateCompleted(this, new DownloadSoftwareUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new DownloadSoftwareUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +374,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnAlarmCheckInOperationCompleted(object arg) {
-            if ((this.AlarmCheckInCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AlarmCheckInCompleted(this, new AlarmCheckInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new AlarmCheckInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +402,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnAlarmRegisterErrorOperationCompleted(object arg) {
-            if ((this.AlarmRegisterErrorCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AlarmRegisterErrorCompleted(this, new AlarmRegisterErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new AlarmRegisterErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +428,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGetAlarmStatusOperationCompleted(object arg) {
-            if ((this.GetAlarmStatusCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAlarmStatusCompleted(this, new GetAlarmStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new GetAlarmStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +452,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGetTimedOutAlarmsOperationCompleted(object arg) {
-            if ((this.GetTimedOutAlarmsCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTimedOutAlarmsCompleted(this, new GetTimedOutAlarmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new GetTimedOutAlarmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +476,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGetErrorsAlarmsOperationCompleted(object arg) {
-            if ((this.GetErrorsAlarmsCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetErrorsAlarmsCompleted(this, new GetErrorsAlarmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new GetErrorsAlarmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

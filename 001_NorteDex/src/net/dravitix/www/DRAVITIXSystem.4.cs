@@ -10,9 +10,9 @@ namespace NorteDex.net.dravitix.www {
         /// discarded, and errors arrive in the args rather than being thrown.
         /// </summary>
         private void OnLoadGroupNumbersOperationCompleted(object arg) {
-            if ((this.LoadGroupNumbersCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadGroupNumbersCompleted(this, new LoadGroupNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new LoadGroupNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,11 +75,11 @@ namespace NorteDex.net.dravitix.www {
             // The subscriber list is read when the call completes, not when it starts. A handler
             // added while the call is in flight still receives it. With no handler attached, the
             // outcome, including any error, is dropped silently.
-            if ((this.LoadVoiceApplicationsCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged into the typed
                 // event args.
-                this.LoadVoiceApplicationsCompleted(this, new LoadVoiceApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new LoadVoiceApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +116,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceInstructionsOperationCompleted(object arg) {
-            if ((this.LoadVoiceInstructionsCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadVoiceInstructionsCompleted(this, new LoadVoiceInstructionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new LoadVoiceInstructionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceRecordingsOperationCompleted(object arg) {
-            if ((this.LoadVoiceRecordingsCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadVoiceRecordingsCompleted(this, new LoadVoiceRecordingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new LoadVoiceRecordingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceTimeConditionsOperationCompleted(object arg) {
-            if ((this.LoadVoiceTimeConditionsCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadVoiceTimeConditionsCompleted(this, new LoadVoiceTimeConditionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new LoadVoiceTimeConditionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceExtensionsOperationCompleted(object arg) {
-            if ((this.LoadVoiceExtensionsCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadVoiceExtensionsCompleted(this, new LoadVoiceExtensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new LoadVoiceExtensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadSystemVoiceRecordingsOperationCompleted(object arg) {
-            if ((this.LoadSystemVoiceRecordingsCompleted != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSystemVoiceRecordingsCompleted(this, new LoadSystemVoiceRecordingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new LoadSystemVoiceRecordingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGetVoiceAppStates4GroupOperationCompleted(object arg) {
-            if ((this.GetVoiceAppStates4GroupCompleted != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVoiceAppStates4GroupCompleted(this, new GetVoiceAppStates4GroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new GetVoiceAppStates4GroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +314,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceApplicationOperationCompleted(object arg) {
-            if ((this.LoadVoiceApplicationCompleted != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadVoiceApplicationCompleted(this, new LoadVoiceApplicationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new LoadVoiceApplicationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +347,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceInstructions4AppOperationCompleted(object arg) {
-            if ((this.LoadVoiceInstructions4AppCompleted != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadVoiceInstructions4AppCompleted(this, new LoadVoiceInstructions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new LoadVoiceInstructions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceRecordings4AppOperationCompleted(object arg) {
-            if ((this.LoadVoiceRecordings4AppCompleted != null)) {
+            if ((this.bm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadVoiceRecordings4AppCompleted(this, new LoadVoiceRecordings4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bm(this, new LoadVoiceRecordings4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceTimeConditions4AppOperationCompleted(object arg) {
-            if ((this.LoadVoiceTimeConditions4AppCompleted != null)) {
+            if ((this.bn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadVoiceTimeConditions4AppCompleted(this, new LoadVoiceTimeConditions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bn(this, new LoadVoiceTimeConditions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceExtensions4AppOperationCompleted(object arg) {
-            if ((this.LoadVoiceExtensions4AppCompleted != null)) {
+            if ((this.bo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadVoiceExtensions4AppCompleted(this, new LoadVoiceExtensions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bo(this, new LoadVoiceExtensions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +479,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnNewVoiceMessageOperationCompleted(object arg) {
-            if ((this.NewVoiceMessageCompleted != null)) {
+            if ((this.bp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NewVoiceMessageCompleted(this, new NewVoiceMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bp(this, new NewVoiceMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,11 +515,11 @@ namespace NorteDex.net.dravitix.www {
         /// Handlers receive no data beyond success, cancellation and any error.
         /// </summary>
         private void OnClearGrabbedSMSOperationCompleted(object arg) {
-            if ((this.ClearGrabbedSMSCompleted != null)) {
+            if ((this.bq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no result to wrap, so plain AsyncCompletedEventArgs is
                 // raised. Handlers can read only Error, Cancelled and UserState.
-                this.ClearGrabbedSMSCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -554,9 +554,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGrabSMSToSendOperationCompleted(object arg) {
-            if ((this.GrabSMSToSendCompleted != null)) {
+            if ((this.br != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GrabSMSToSendCompleted(this, new GrabSMSToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.br(this, new GrabSMSToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -594,9 +594,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnUpdateSMSStatusOperationCompleted(object arg) {
-            if ((this.UpdateSMSStatusCompleted != null)) {
+            if ((this.bs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSMSStatusCompleted(this, new UpdateSMSStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bs(this, new UpdateSMSStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -633,9 +633,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnUpdateSMSDlrStatusOperationCompleted(object arg) {
-            if ((this.UpdateSMSDlrStatusCompleted != null)) {
+            if ((this.bt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateSMSDlrStatusCompleted(this, new UpdateSMSDlrStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bt(this, new UpdateSMSDlrStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

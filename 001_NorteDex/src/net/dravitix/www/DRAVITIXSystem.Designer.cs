@@ -4,6 +4,61 @@ namespace NorteDex.net.dravitix.www {
     
     
     public partial class DRAVITIXSystem : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private AddJobLogCompletedEventHandler s;
+        
+        private GetToBeNotifiedCompletedEventHandler t;
+        
+        private SetLogNotifiedCompletedEventHandler u;
+        
+        private GetTemplateCompletedEventHandler v;
+        
+        private GetMessageCompletedEventHandler w;
+        
+        private GetUsersToBeNotifiedCompletedEventHandler x;
+        
+        private AddPopCompletedEventHandler y;
+        
+        private SendSmsAlertCompletedEventHandler z;
+        
+        private NightTimeCleanUpCompletedEventHandler aa;
+        
+        private SendTaskReminders_dravitixCompletedEventHandler ab;
+        
+        private SendOverdueTaskReminders_dravitixCompletedEventHandler ac;
+        
+        private DedupeSuppressionTablesCompletedEventHandler ad;
+        
+        private GetPullServicesCompletedEventHandler ae;
+        
+        private SendEmailToFaxCompletedEventHandler af;
+        
+        private GrabFaxesToSendCompletedEventHandler ag;
+        
+        private UnGrabFaxesToSendCompletedEventHandler ah;
+        
+        private GrabFaxesToConvertCompletedEventHandler ai;
+        
+        private UnGrabFaxesToConvertCompletedEventHandler aj;
+        
+        private GrabFaxJobsToConvertCompletedEventHandler ak;
+        
+        private UnGrabJobsCompletedEventHandler al;
+        
+        private CompleteNonMergeJobConversionCompletedEventHandler am;
+        
+        private MarkJobWithConversionErrorCompletedEventHandler an;
+        
+        private UpdateFaxConversionCompletedEventHandler ao;
+        
+        private UpdateFaxStatusCompletedEventHandler ap;
+        
+        private EswitchUpdateFaxStatusCompletedEventHandler aq;
+        
+        private NewFaxMessageCompletedEventHandler ar;
+        
+        private EswitchGetActiveJobsCompletedEventHandler at;
+        
         /// <remarks/>
         public event AddJobLogCompletedEventHandler AddJobLogCompleted {
             add {
