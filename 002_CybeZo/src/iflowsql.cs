@@ -10,7 +10,7 @@ namespace CybeZo
 {
     /// <summary>
     /// Static helpers that turn reader columns into plain values, mapping DBNull to a fixed default
-    /// (empty string, zero, false) so callers never test for DBNull themselves.
+    /// (empty string, zero, false, SqlDateTime.MinValue) so callers never test for DBNull themselves.
     /// </summary>
     public class iflowsql
     {
@@ -52,10 +52,9 @@ namespace CybeZo
 
         static public DateTime dbdatetime(OdbcDataReader rec, string field)
         {
-            // SqlDateTime.Null holds no value, so casting it to DateTime throws instead of
-            // returning a default date.
+            // A NULL date comes back as the fixed default SqlDateTime.MinValue (1753-01-01).
             if (rec[field] == DBNull.Value)
-                return (DateTime)SqlDateTime.Null;
+                return (DateTime)SqlDateTime.MinValue;
             return (DateTime)rec[field];
 
         }
@@ -156,7 +155,7 @@ namespace CybeZo
 		static public DateTime dbdatetime(MySqlDataReader rec, string field)
 		{
 			if (rec[field] == DBNull.Value)
-				return (DateTime)SqlDateTime.Null;
+				return (DateTime)SqlDateTime.MinValue;
 			return (DateTime)rec[field];
 			
 		}
@@ -240,7 +239,7 @@ namespace CybeZo
 		static public DateTime dbdatetime(SqlDataReader rec, string field)
 		{
 			if (rec[field] == DBNull.Value)
-				return (DateTime)SqlDateTime.Null;
+				return (DateTime)SqlDateTime.MinValue;
 			return (DateTime)rec[field];
 			
 		}

@@ -265,7 +265,7 @@ namespace CybeZo
                         else
                             if (line[a] == ',')
                             {
-                                //Found field
+                                //Found field; the next one starts empty
                                 if (dquote)
                                 {
                                     fld += line[a];
@@ -274,6 +274,7 @@ namespace CybeZo
                                 {
                                     insideQuote = false;
                                     tempList.Add(fld);
+                                    fld = "";
                                 }
                             }
                             else
