@@ -124,6 +124,7 @@ namespace CybeZo.Code
         private string section_using()
         {
             return string.Format("using CybeZo;{0}" +
+                "using CybeZo.Code;{0}" +
                 "using MySql.Data.MySqlClient;" +
                 "{0}{0}" +
                 "using System;{0}" +
@@ -171,8 +172,8 @@ namespace CybeZo.Code
                 if (tp == typeof(bool)) classType = "bool";
                 if (tp == typeof(decimal)) classType = "Decimal";
                 if (tp == typeof(float)) classType = "Decimal";
-                // Byte columns become byte[] in the class, but they are read with dbbyte.
-                if (tp == typeof(byte)) classType = "byte[]";
+                // BLOB and BINARY columns come as byte[] and are read with dbbytes.
+                if (tp == typeof(byte[])) classType = "byte[]";
                 if (String.IsNullOrEmpty(classType)) classType = "unknown";
 
 
@@ -273,10 +274,12 @@ namespace CybeZo.Code
             if (tp == typeof(bool)) rowType = " iflowsql.dbbool(rec, ";
             if (tp == typeof(decimal)) rowType = " iflowsql.dbdecimal(rec, ";
             if (tp == typeof(float)) rowType = " iflowsql.dbdecimal(rec, ";
-            if (tp == typeof(byte)) rowType = " iflowsql.dbbyte(rec, ";
+            if (tp == typeof(byte[])) rowType = " iflowsql.dbbytes(rec, ";
             if (String.IsNullOrEmpty(rowType)) rowType = " iflowsql.dbstring(rec, ";
 
-            f = rowType + "\"" + _dtTable.Columns[colidx].ColumnName + "\")";
+            // dbbytes also takes the column's index, which is its place in FIELD_LIST.
+            f = rowType + "\"" + _dtTable.Columns[colidx].ColumnName + "\"" +
+                (tp == typeof(byte[]) ? ", " + colidx : "") + ")";
 
             return f;
         }
@@ -297,7 +300,7 @@ namespace CybeZo.Code
             string template = "\t\tstatic public {1} GetRecord(long autocode)" +
                 "{0}" +
                 "\t\t{{{0}" +
-                "\t\t\tvar con = DravitixGlobals.DRAVITIXConnection();{0}" +
+                "\t\t\tvar con = Globals.DRAVITIXConnection();{0}" +
                 "\t\t\tcon.TheConnection.Open();{0}{0}" +
                 "\t\t\tstring sql = String.Format(\"SELECT {{0}} FROM {2}.{3} WHERE {4}={{1}};\", FIELD_LIST, autocode);" +
                 "{0}{0}" +
@@ -350,7 +353,7 @@ namespace CybeZo.Code
             string template = "\t\tstatic public List<{1}> GetList()" +
                 "{0}" +
                 "\t\t{{{0}" +
-                "\t\t\tvar con = DravitixGlobals.DRAVITIXConnection();" +
+                "\t\t\tvar con = Globals.DRAVITIXConnection();" +
                 "{0}" +
                 "\t\t\tcon.TheConnection.Open();{0}{0}" +
 
@@ -403,7 +406,7 @@ namespace CybeZo.Code
             string template = "\t\tstatic public bool Update({1} Record)" +
                 "{0}" +
                 "\t\t{{{0}" +
-                "\t\t\tvar con = DravitixGlobals.DRAVITIXConnection();{0}" +
+                "\t\t\tvar con = Globals.DRAVITIXConnection();{0}" +
                 "\t\t\tcon.TheConnection.Open();{0}{0}" +
 
                 "\t\t\ttry{0}" +
@@ -518,7 +521,7 @@ namespace CybeZo.Code
             string template = "\t\tstatic public long Insert({1} Record)" +
                 "{0}" +
                 "\t\t{{{0}" +
-                "\t\t\tvar con = DravitixGlobals.DRAVITIXConnection();" + "" +
+                "\t\t\tvar con = Globals.DRAVITIXConnection();" + "" +
                 "{0}" +
                 "\t\t\tcon.TheConnection.Open();{0}{0}" +
 
@@ -625,7 +628,7 @@ namespace CybeZo.Code
             string template = "\t\tstatic public bool Delete({1} Record)" +
                 "{0}" +
                 "\t\t{{{0}" +
-                "\t\t\tvar con = DravitixGlobals.DRAVITIXConnection();{0}" +
+                "\t\t\tvar con = Globals.DRAVITIXConnection();{0}" +
                 "\t\t\tcon.TheConnection.Open();{0}{0}" +
 
                 "\t\t\ttry{0}" +
@@ -679,12 +682,13 @@ namespace CybeZo.Code
             // idx 
             var tp = _dtTable.Columns[colidx].DataType;
 
-            // Builds the argument expression for a {n} placeholder. Strings go through sqlstring
-            // and bools through boolToNumber.
+            // Builds the argument expression for a {n} placeholder. Strings go through sqlstring,
+            // bools through boolToNumber, and a DateTime becomes a quoted SQL date-time literal.
             f = String.Format("Record.{0}", _dtTable.Columns[colidx].ColumnName);
 
             if (tp == typeof(string)) f = String.Format("iflowsql.sqlstring(Record.{0})", _dtTable.Columns[colidx].ColumnName);
             if (tp == typeof(bool)) f = String.Format("iflowsql.boolToNumber(Record.{0})", _dtTable.Columns[colidx].ColumnName);
+            if (tp == typeof(DateTime)) f = String.Format("\"'\" + Record.{0}.ToString(\"yyyy-MM-dd HH:mm:ss\", System.Globalization.CultureInfo.InvariantCulture) + \"'\"", _dtTable.Columns[colidx].ColumnName);
 
             // the first column and the int are foreign.
             if (colidx == 0 && tp == typeof(int)) f = String.Format("iflowsql.dbforeignconstraint(Record.{0})", _dtTable.Columns[colidx].ColumnName);
