@@ -37,30 +37,34 @@ namespace Tests
     {
         const string Select = "select * from cybezo_test.reader_values where id in (1, 2) order by id";
 
+        // Row 1 holds values and row 2 NULLs; dynamic picks iflowsql's overload for the reader.
+        static void AssertValuesThenNulls(dynamic rec)
+        {
+            Assert.Equal("O'Brien", iflowsql.dbstring(rec, "s"));
+            Assert.Equal(9000000000L, iflowsql.dblong(rec, "l"));
+            Assert.Equal((short)-5, iflowsql.dbshort(rec, "sh"));
+            Assert.Equal(123456, iflowsql.dbint(rec, "i"));
+            Assert.True(iflowsql.dbbool(rec, "b"));
+            Assert.Equal(new DateTime(2026, 12, 13, 10, 20, 30), iflowsql.dbdatetime(rec, "d"));
+            Assert.Equal(12.34m, iflowsql.dbdecimal(rec, "m"));
+
+            Assert.True(rec.Read());
+            Assert.Equal("", iflowsql.dbstring(rec, "s"));
+            Assert.Equal(0L, iflowsql.dblong(rec, "l"));
+            Assert.Equal((short)0, iflowsql.dbshort(rec, "sh"));
+            Assert.Equal(0, iflowsql.dbint(rec, "i"));
+            Assert.False(iflowsql.dbbool(rec, "b"));
+            Assert.Equal((DateTime)SqlDateTime.MinValue, iflowsql.dbdatetime(rec, "d"));
+            Assert.Equal(0m, iflowsql.dbdecimal(rec, "m"));
+        }
+
         [Fact]
         public void MySql_helpers_read_values_and_NULLs()
         {
             var con = Globals.DRAVITIXConnection();
             con.Open();
             using (MySqlDataReader rec = new DravitixCommand(Select, con).ExecuteReader())
-            {
-                Assert.Equal("O'Brien", iflowsql.dbstring(rec, "s"));
-                Assert.Equal(9000000000L, iflowsql.dblong(rec, "l"));
-                Assert.Equal((short)-5, iflowsql.dbshort(rec, "sh"));
-                Assert.Equal(123456, iflowsql.dbint(rec, "i"));
-                Assert.True(iflowsql.dbbool(rec, "b"));
-                Assert.Equal(new DateTime(2026, 12, 13, 10, 20, 30), iflowsql.dbdatetime(rec, "d"));
-                Assert.Equal(12.34m, iflowsql.dbdecimal(rec, "m"));
-
-                Assert.True(rec.Read());
-                Assert.Equal("", iflowsql.dbstring(rec, "s"));
-                Assert.Equal(0L, iflowsql.dblong(rec, "l"));
-                Assert.Equal((short)0, iflowsql.dbshort(rec, "sh"));
-                Assert.Equal(0, iflowsql.dbint(rec, "i"));
-                Assert.False(iflowsql.dbbool(rec, "b"));
-                Assert.Equal((DateTime)SqlDateTime.MinValue, iflowsql.dbdatetime(rec, "d"));
-                Assert.Equal(0m, iflowsql.dbdecimal(rec, "m"));
-            }
+                AssertValuesThenNulls(rec);
             con.Close();
         }
 
@@ -73,22 +77,7 @@ namespace Tests
                 using (OdbcDataReader rec = new OdbcCommand(Select, con).ExecuteReader())
                 {
                     Assert.True(rec.Read());
-                    Assert.Equal("O'Brien", iflowsql.dbstring(rec, "s"));
-                    Assert.Equal(9000000000L, iflowsql.dblong(rec, "l"));
-                    Assert.Equal((short)-5, iflowsql.dbshort(rec, "sh"));
-                    Assert.Equal(123456, iflowsql.dbint(rec, "i"));
-                    Assert.True(iflowsql.dbbool(rec, "b"));
-                    Assert.Equal(new DateTime(2026, 12, 13, 10, 20, 30), iflowsql.dbdatetime(rec, "d"));
-                    Assert.Equal(12.34m, iflowsql.dbdecimal(rec, "m"));
-
-                    Assert.True(rec.Read());
-                    Assert.Equal("", iflowsql.dbstring(rec, "s"));
-                    Assert.Equal(0L, iflowsql.dblong(rec, "l"));
-                    Assert.Equal((short)0, iflowsql.dbshort(rec, "sh"));
-                    Assert.Equal(0, iflowsql.dbint(rec, "i"));
-                    Assert.False(iflowsql.dbbool(rec, "b"));
-                    Assert.Equal((DateTime)SqlDateTime.MinValue, iflowsql.dbdatetime(rec, "d"));
-                    Assert.Equal(0m, iflowsql.dbdecimal(rec, "m"));
+                    AssertValuesThenNulls(rec);
                 }
             }
         }
