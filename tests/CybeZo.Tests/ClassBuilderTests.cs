@@ -95,14 +95,24 @@ namespace Tests
         }
 
         [Fact]
-        public void A_generated_class_reads_a_blob()
+        public void A_generated_class_writes_and_reads_a_blob()
         {
-            byte[] data = Enumerable.Range(0, 300).Select(i => (byte)i).ToArray();
             Execute("drop table if exists cybezo_test.cb_files; create table cybezo_test.cb_files (id int auto_increment primary key, " +
-                "name varchar(40), data blob); insert into cybezo_test.cb_files (name, data) values ('a', @v0)", data);
+                "name varchar(40), data blob)");
             Type[] types = Build("cb_files");
 
-            Assert.Equal(data, Get(Call(types[1], "GetRecord", 1L), "data"));
+            object file = Activator.CreateInstance(types[0]);
+            Set(file, "data", Enumerable.Range(0, 300).Select(i => (byte)i).ToArray());
+            long id = (long)Call(types[1], "Insert", file);
+            Assert.Equal(Get(file, "data"), Get(Call(types[1], "GetRecord", id), "data"));
+
+            Set(file, "id", (int)id);
+            Set(file, "data", new byte[] { 1, 2, 0, 255 });
+            Assert.True((bool)Call(types[1], "Update", file));
+            Assert.Equal(new byte[] { 1, 2, 0, 255 }, Get(Call(types[1], "GetRecord", id), "data"));
+
+            // A record with no bytes is stored as NULL.
+            Assert.Equal(2L, Call(types[1], "Insert", Activator.CreateInstance(types[0])));
         }
     }
 }

@@ -422,22 +422,22 @@ namespace CybeZo.Code
             var args = new List<string>();
             string parms = string.Empty;
 
-            // Starts at 1 because column 0 is the key and goes in the WHERE clause. String columns
-            // become @pN parameters, and other types become ordered {n} placeholders whose
-            // arguments are added afterwards.
+            // Starts at 1 because column 0 is the key and goes in the WHERE clause. String and
+            // byte[] columns become @pN parameters, and other types become ordered {n}
+            // placeholders whose arguments are added afterwards.
             for (int i = 1; i < _dtTable.Columns.Count; i++)
             {
                 var tp = _dtTable.Columns[i].DataType;
 
                 string value;
-                if (tp == typeof(string))
+                if (tp == typeof(string) || tp == typeof(byte[]))
                 {
                     value = "@p" + i;
                     parms += param_write(i);
                 }
                 else
                 {
-                    // setpm counts only the placeholders that are not strings. For example, with
+                    // setpm counts only the placeholders that are not parameters. For example, with
                     // long, string and int columns, the placeholders are {0} and {1}, and the
                     // string is @p2.
                     value = "{" + setpm++ + "}";
@@ -555,7 +555,7 @@ namespace CybeZo.Code
                 var tp = _dtTable.Columns[i].DataType;
 
                 string value;
-                if (tp == typeof(string))
+                if (tp == typeof(string) || tp == typeof(byte[]))
                 {
                     value = "@p" + i;
                     parms += param_write(i);
@@ -698,9 +698,10 @@ namespace CybeZo.Code
 
         private string param_write(int colidx)
         {
-            // A null string is sent as an empty string rather than DBNull.
-            return string.Format("\t\t\t\tcom.TheCommand.Parameters.AddWithValue(\"@p{1}\", Record.{2} ?? String.Empty);{0}",
-                Environment.NewLine, colidx, _dtTable.Columns[colidx].ColumnName);
+            // A null string is sent as an empty string rather than DBNull; a null byte[] goes as it is.
+            return string.Format("\t\t\t\tcom.TheCommand.Parameters.AddWithValue(\"@p{1}\", Record.{2}{3});{0}",
+                Environment.NewLine, colidx, _dtTable.Columns[colidx].ColumnName,
+                _dtTable.Columns[colidx].DataType == typeof(byte[]) ? "" : " ?? String.Empty");
         }
     }
 }
