@@ -299,15 +299,15 @@ namespace CybeZo
 
         static public string sqlstring(string sql, short len)
         {
+            // Cuts before escaping, so the length limit counts the text's own characters and a
+            // doubled quote is never split.
+            if (sql != null && sql.Length > len)
+                sql = sql.Substring(0, len);
+
             if (sql != null)
                 sql = sql.Replace("'", "''");
             else
                 sql = "";
-
-            // Cuts after escaping, so the length limit counts the doubled quotes, and the cut can
-            // fall between the two quotes of a pair.
-            if (sql.Length > len)
-                sql = sql.Substring(0, len);
             return sql;
         }
 

@@ -85,6 +85,7 @@ namespace CybeZo
             catch (Exception ex)
             {
                 this.errorMessage = ex.Message;
+                this.close();
                 return false;
             }
         }

@@ -59,13 +59,17 @@ namespace Tests
         public void A_generated_class_inserts_reads_updates_lists_and_deletes()
         {
             Execute("drop table if exists cybezo_test.cb_people; create table cybezo_test.cb_people (id int auto_increment primary key, " +
-                "name varchar(40), amount decimal(10,2), active tinyint(1), seen datetime null)");
+                "name varchar(40), amount decimal(10,2), score double, active tinyint(1), seen datetime null)");
             Execute("insert into cybezo_test.cb_people (name) values ('no date')");
             Type[] types = Build("cb_people");
 
+            // Numbers are written the same under a culture with a decimal comma.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
             object person = Activator.CreateInstance(types[0]);
             Set(person, "name", "O'Brien");
             Set(person, "amount", 12.5m);
+            Set(person, "score", 2.25m);
             Set(person, "active", true);
             Set(person, "seen", new DateTime(2026, 12, 13, 12, 24, 17));
             long id = (long)Call(types[1], "Insert", person);
@@ -74,15 +78,18 @@ namespace Tests
             object read = Call(types[1], "GetRecord", id);
             Assert.Equal("O'Brien", Get(read, "name"));
             Assert.Equal(12.5m, Get(read, "amount"));
+            Assert.Equal(2.25m, Get(read, "score"));
             Assert.Equal(true, Get(read, "active"));
             Assert.Equal(new DateTime(2026, 12, 13, 12, 24, 17), Get(read, "seen"));
 
             Set(read, "name", "Ó Briain");
+            Set(read, "amount", 7.75m);
             Set(read, "active", false);
             Set(read, "seen", new DateTime(2027, 1, 2, 3, 4, 5));
             Assert.True((bool)Call(types[1], "Update", read));
             object updated = Call(types[1], "GetRecord", id);
             Assert.Equal("Ó Briain", Get(updated, "name"));
+            Assert.Equal(7.75m, Get(updated, "amount"));
             Assert.Equal(false, Get(updated, "active"));
             Assert.Equal(new DateTime(2027, 1, 2, 3, 4, 5), Get(updated, "seen"));
 
@@ -92,6 +99,7 @@ namespace Tests
 
             Assert.True((bool)Call(types[1], "Delete", updated));
             Assert.Null(Call(types[1], "GetRecord", id));
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
         }
 
         [Fact]

@@ -117,7 +117,7 @@ namespace Tests
             Assert.Equal("42", iflowsql.dbforeignconstraint(42));
             Assert.Equal("O''Brien", iflowsql.sqlstring("O'Brien"));
             Assert.Equal("", iflowsql.sqlstring(null));
-            Assert.Equal("O''B", iflowsql.sqlstring("O'Brien", 4));
+            Assert.Equal("O''", iflowsql.sqlstring("O'Brien", 2));
             Assert.Equal("", iflowsql.sqlstring(null, 4));
             Assert.Equal("", iflowsql.nonullstring(null));
             Assert.Equal("x", iflowsql.nonullstring("x"));

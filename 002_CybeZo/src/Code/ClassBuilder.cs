@@ -59,9 +59,8 @@ namespace CybeZo.Code
             _schema = schema;
             _table = table;
 
-            // Must run before the section methods, since every section reads _dtTable. _dtTable is
-            // never cleared, so calling this again on the same instance adds rows to the old
-            // schema.
+            // Must run before the section methods, since every section reads _dtTable. loadMeta
+            // starts it afresh, so the same instance can build another table.
             loadMeta();
 
             // The order of the sections matters. The data class is closed before the _DB class
@@ -101,6 +100,7 @@ namespace CybeZo.Code
 
                 MySqlDataAdapter adp = new MySqlDataAdapter();
                 adp.SelectCommand = com.TheCommand;
+                _dtTable.Reset();
                 adp.Fill(_dtTable);
             }
             catch (Exception err)
@@ -172,6 +172,7 @@ namespace CybeZo.Code
                 if (tp == typeof(bool)) classType = "bool";
                 if (tp == typeof(decimal)) classType = "Decimal";
                 if (tp == typeof(float)) classType = "Decimal";
+                if (tp == typeof(double)) classType = "Decimal";
                 // BLOB and BINARY columns come as byte[] and are read with dbbytes.
                 if (tp == typeof(byte[])) classType = "byte[]";
                 if (String.IsNullOrEmpty(classType)) classType = "unknown";
@@ -274,6 +275,7 @@ namespace CybeZo.Code
             if (tp == typeof(bool)) rowType = " iflowsql.dbbool(rec, ";
             if (tp == typeof(decimal)) rowType = " iflowsql.dbdecimal(rec, ";
             if (tp == typeof(float)) rowType = " iflowsql.dbdecimal(rec, ";
+            if (tp == typeof(double)) rowType = " iflowsql.dbdecimal(rec, ";
             if (tp == typeof(byte[])) rowType = " iflowsql.dbbytes(rec, ";
             if (String.IsNullOrEmpty(rowType)) rowType = " iflowsql.dbstring(rec, ";
 
@@ -633,7 +635,7 @@ namespace CybeZo.Code
 
                 "\t\t\ttry{0}" +
                 "\t\t\t{{{0}" +
-                "\t\t\t\tstring sql = String.Format(\"DELETE FROM {2}.{3} WHERE {4}={{0}};\"," +
+                "\t\t\t\tstring sql = String.Format(\"DELETE FROM {2}.{3} WHERE {4}={5};\"," +
                 "{0}" +
                 "\t\t\t\t\tRecord.{4});{0}{0}";
 
@@ -642,10 +644,13 @@ namespace CybeZo.Code
                 ClassName, 
                 _schema, 
                 _table,
-                _dtTable.Columns[0].ColumnName);
+                _dtTable.Columns[0].ColumnName,
+                // A text key goes as the parameter @p0, as in Update.
+                _dtTable.Columns[0].DataType == typeof(string) ? "@p0" : "{0}");
 
 
             retval += string.Format("\t\t\t\tvar com = DravitixOdbcClass.GetCommand(sql, con);{0}" +
+                "{2}" +
                 "\t\t\t\tcom.TheCommand.ExecuteNonQuery();{0}" +
                 "\t\t\t\treturn true;{0}" +
                 "\t\t\t}}{0}" +
@@ -662,7 +667,8 @@ namespace CybeZo.Code
                 "\t\t\t}}" +
                 "{0}" +
                 "\t\t}}" +
-                "{0}{0}{0}", Environment.NewLine, ClassName);
+                "{0}{0}{0}", Environment.NewLine, ClassName,
+                _dtTable.Columns[0].DataType == typeof(string) ? param_write(0) : "");
 
             return retval;
         }
@@ -683,11 +689,13 @@ namespace CybeZo.Code
             var tp = _dtTable.Columns[colidx].DataType;
 
             // Builds the argument expression for a {n} placeholder. Strings go through sqlstring,
-            // bools through boolToNumber, and a DateTime becomes a quoted SQL date-time literal.
+            // bools through boolToNumber, numbers with a fraction are written in the invariant
+            // culture, and a DateTime becomes a quoted SQL date-time literal.
             f = String.Format("Record.{0}", _dtTable.Columns[colidx].ColumnName);
 
             if (tp == typeof(string)) f = String.Format("iflowsql.sqlstring(Record.{0})", _dtTable.Columns[colidx].ColumnName);
             if (tp == typeof(bool)) f = String.Format("iflowsql.boolToNumber(Record.{0})", _dtTable.Columns[colidx].ColumnName);
+            if (tp == typeof(decimal) || tp == typeof(float) || tp == typeof(double)) f = String.Format("Record.{0}.ToString(System.Globalization.CultureInfo.InvariantCulture)", _dtTable.Columns[colidx].ColumnName);
             if (tp == typeof(DateTime)) f = String.Format("\"'\" + Record.{0}.ToString(\"yyyy-MM-dd HH:mm:ss\", System.Globalization.CultureInfo.InvariantCulture) + \"'\"", _dtTable.Columns[colidx].ColumnName);
 
             // the first column and the int are foreign.

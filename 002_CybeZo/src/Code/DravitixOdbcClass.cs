@@ -76,9 +76,8 @@ namespace CybeZo.Code
             // transaction.
             MyCom.TheCommand.Transaction = Transaction.TheTransaction;
 
-            // MySqlCommand.CommandTimeout is in seconds, so this is far longer than the 120
-            // seconds set in DravitixCommand.
-            MyCom.TheCommand.CommandTimeout = 120000;
+            // MySqlCommand.CommandTimeout is in seconds: 120, as in DravitixCommand.
+            MyCom.TheCommand.CommandTimeout = 120;
         }
 
 
