@@ -98,9 +98,10 @@ namespace NorteDex
                     {
                         throw new InvalidDataException(string.Format("Invalid file name in update package: {0}", files[ctr].fileName));
                     }
-                    FileStream fs = new FileStream(filepath, FileMode.Create);
-                    fs.Write(files[ctr].data, 0, files[ctr].data.Length);
-                    fs.Close();
+                    using (FileStream fs = new FileStream(filepath, FileMode.Create))
+                    {
+                        fs.Write(files[ctr].data, 0, files[ctr].data.Length);
+                    }
                 }
                 MessageBox.Show("Software Updated", "Success", MessageBoxButton.OK, MessageBoxImage.Information);
             }
