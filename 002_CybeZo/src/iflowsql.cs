@@ -303,12 +303,7 @@ namespace CybeZo
             // doubled quote is never split.
             if (sql != null && sql.Length > len)
                 sql = sql.Substring(0, len);
-
-            if (sql != null)
-                sql = sql.Replace("'", "''");
-            else
-                sql = "";
-            return sql;
+            return sqlstring(sql);
         }
 
         static public string nonullstring(string str)

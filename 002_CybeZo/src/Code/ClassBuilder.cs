@@ -626,6 +626,8 @@ namespace CybeZo.Code
         private string section_dbclass_delete()
         {
             string retval = string.Empty;
+            // A text key goes as the parameter @p0, as in Update.
+            bool textKey = _dtTable.Columns[0].DataType == typeof(string);
 
             string template = "\t\tstatic public bool Delete({1} Record)" +
                 "{0}" +
@@ -645,8 +647,7 @@ namespace CybeZo.Code
                 _schema, 
                 _table,
                 _dtTable.Columns[0].ColumnName,
-                // A text key goes as the parameter @p0, as in Update.
-                _dtTable.Columns[0].DataType == typeof(string) ? "@p0" : "{0}");
+                textKey ? "@p0" : "{0}");
 
 
             retval += string.Format("\t\t\t\tvar com = DravitixOdbcClass.GetCommand(sql, con);{0}" +
@@ -668,7 +669,7 @@ namespace CybeZo.Code
                 "{0}" +
                 "\t\t}}" +
                 "{0}{0}{0}", Environment.NewLine, ClassName,
-                _dtTable.Columns[0].DataType == typeof(string) ? param_write(0) : "");
+                textKey ? param_write(0) : "");
 
             return retval;
         }
