@@ -8,61 +8,61 @@ namespace NorteDex.net.dravitix.www {
     
     public partial class DRAVITIXSystem : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private EswitchGrabFaxesToSendCompletedEventHandler au;
+        private EswitchGrabFaxesToSendCompletedEventHandler eswitchGrabFaxesToSendCompleted;
         
-        private EswitchUnGrabFaxesToSendCompletedEventHandler av;
+        private EswitchUnGrabFaxesToSendCompletedEventHandler eswitchUnGrabFaxesToSendCompleted;
         
-        private DownloadSoftwareUpdateCompletedEventHandler aw;
+        private DownloadSoftwareUpdateCompletedEventHandler downloadSoftwareUpdateCompleted;
         
-        private AlarmCheckInCompletedEventHandler ax;
+        private AlarmCheckInCompletedEventHandler alarmCheckInCompleted;
         
-        private AlarmRegisterErrorCompletedEventHandler ay;
+        private AlarmRegisterErrorCompletedEventHandler alarmRegisterErrorCompleted;
         
-        private GetAlarmStatusCompletedEventHandler az;
+        private GetAlarmStatusCompletedEventHandler getAlarmStatusCompleted;
         
-        private GetTimedOutAlarmsCompletedEventHandler ba;
+        private GetTimedOutAlarmsCompletedEventHandler getTimedOutAlarmsCompleted;
         
-        private GetErrorsAlarmsCompletedEventHandler bb;
+        private GetErrorsAlarmsCompletedEventHandler getErrorsAlarmsCompleted;
         
-        private LoadGroupNumbersCompletedEventHandler bc;
+        private LoadGroupNumbersCompletedEventHandler loadGroupNumbersCompleted;
         
-        private LoadVoiceApplicationsCompletedEventHandler bd;
+        private LoadVoiceApplicationsCompletedEventHandler loadVoiceApplicationsCompleted;
         
-        private LoadVoiceInstructionsCompletedEventHandler be;
+        private LoadVoiceInstructionsCompletedEventHandler loadVoiceInstructionsCompleted;
         
-        private LoadVoiceRecordingsCompletedEventHandler bf;
+        private LoadVoiceRecordingsCompletedEventHandler loadVoiceRecordingsCompleted;
         
-        private LoadVoiceTimeConditionsCompletedEventHandler bg;
+        private LoadVoiceTimeConditionsCompletedEventHandler loadVoiceTimeConditionsCompleted;
         
-        private LoadVoiceExtensionsCompletedEventHandler bh;
+        private LoadVoiceExtensionsCompletedEventHandler loadVoiceExtensionsCompleted;
         
-        private LoadSystemVoiceRecordingsCompletedEventHandler bi;
+        private LoadSystemVoiceRecordingsCompletedEventHandler loadSystemVoiceRecordingsCompleted;
         
-        private GetVoiceAppStates4GroupCompletedEventHandler bj;
+        private GetVoiceAppStates4GroupCompletedEventHandler getVoiceAppStates4GroupCompleted;
         
-        private LoadVoiceApplicationCompletedEventHandler bk;
+        private LoadVoiceApplicationCompletedEventHandler loadVoiceApplicationCompleted;
         
-        private LoadVoiceInstructions4AppCompletedEventHandler bl;
+        private LoadVoiceInstructions4AppCompletedEventHandler loadVoiceInstructions4AppCompleted;
         
-        private LoadVoiceRecordings4AppCompletedEventHandler bm;
+        private LoadVoiceRecordings4AppCompletedEventHandler loadVoiceRecordings4AppCompleted;
         
-        private LoadVoiceTimeConditions4AppCompletedEventHandler bn;
+        private LoadVoiceTimeConditions4AppCompletedEventHandler loadVoiceTimeConditions4AppCompleted;
         
-        private LoadVoiceExtensions4AppCompletedEventHandler bo;
+        private LoadVoiceExtensions4AppCompletedEventHandler loadVoiceExtensions4AppCompleted;
         
-        private NewVoiceMessageCompletedEventHandler bp;
+        private NewVoiceMessageCompletedEventHandler newVoiceMessageCompleted;
         
-        private ClearGrabbedSMSCompletedEventHandler bq;
+        private ClearGrabbedSMSCompletedEventHandler clearGrabbedSMSCompleted;
         
-        private GrabSMSToSendCompletedEventHandler br;
+        private GrabSMSToSendCompletedEventHandler grabSMSToSendCompleted;
         
-        private UpdateSMSStatusCompletedEventHandler bs;
+        private UpdateSMSStatusCompletedEventHandler updateSMSStatusCompleted;
         
-        private UpdateSMSDlrStatusCompletedEventHandler bt;
+        private UpdateSMSDlrStatusCompletedEventHandler updateSMSDlrStatusCompleted;
         
-        private GetSMSDlrStatusCompletedEventHandler bu;
+        private GetSMSDlrStatusCompletedEventHandler getSMSDlrStatusCompleted;
         
-        private NewSmsMessageCompletedEventHandler bv;
+        private NewSmsMessageCompletedEventHandler newSmsMessageCompleted;
         
         /// <summary>
         /// Lock-free add or remove on a delegate field, so callers on different threads can
@@ -96,173 +96,173 @@ namespace NorteDex.net.dravitix.www {
             // Every event follows this pattern: its own backing field, and add or remove passing
             // true or false. A new event must use a field no other event uses, or two events would
             // share one invocation list.
-            add { UpdateCompletedHandler(ref au, value, true); }
+            add { UpdateCompletedHandler(ref eswitchGrabFaxesToSendCompleted, value, true); }
             // Removing a handler that was never added leaves the list as it was, since
             // Delegate.Remove returns the source list when it finds no match. If the same handler
             // was added twice, one remove takes out only its last occurrence.
-            remove { UpdateCompletedHandler(ref au, value, false); }
+            remove { UpdateCompletedHandler(ref eswitchGrabFaxesToSendCompleted, value, false); }
         }
         
         /// <remarks/>
         public event EswitchUnGrabFaxesToSendCompletedEventHandler EswitchUnGrabFaxesToSendCompleted {
-            add { UpdateCompletedHandler(ref av, value, true); }
-            remove { UpdateCompletedHandler(ref av, value, false); }
+            add { UpdateCompletedHandler(ref eswitchUnGrabFaxesToSendCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref eswitchUnGrabFaxesToSendCompleted, value, false); }
         }
         
         /// <remarks/>
         public event DownloadSoftwareUpdateCompletedEventHandler DownloadSoftwareUpdateCompleted {
-            add { UpdateCompletedHandler(ref aw, value, true); }
-            remove { UpdateCompletedHandler(ref aw, value, false); }
+            add { UpdateCompletedHandler(ref downloadSoftwareUpdateCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref downloadSoftwareUpdateCompleted, value, false); }
         }
         
         /// <remarks/>
         public event AlarmCheckInCompletedEventHandler AlarmCheckInCompleted {
-            add { UpdateCompletedHandler(ref ax, value, true); }
-            remove { UpdateCompletedHandler(ref ax, value, false); }
+            add { UpdateCompletedHandler(ref alarmCheckInCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref alarmCheckInCompleted, value, false); }
         }
         
         /// <remarks/>
         public event AlarmRegisterErrorCompletedEventHandler AlarmRegisterErrorCompleted {
-            add { UpdateCompletedHandler(ref ay, value, true); }
-            remove { UpdateCompletedHandler(ref ay, value, false); }
+            add { UpdateCompletedHandler(ref alarmRegisterErrorCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref alarmRegisterErrorCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetAlarmStatusCompletedEventHandler GetAlarmStatusCompleted {
-            add { UpdateCompletedHandler(ref az, value, true); }
-            remove { UpdateCompletedHandler(ref az, value, false); }
+            add { UpdateCompletedHandler(ref getAlarmStatusCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref getAlarmStatusCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetTimedOutAlarmsCompletedEventHandler GetTimedOutAlarmsCompleted {
-            add { UpdateCompletedHandler(ref ba, value, true); }
-            remove { UpdateCompletedHandler(ref ba, value, false); }
+            add { UpdateCompletedHandler(ref getTimedOutAlarmsCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref getTimedOutAlarmsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetErrorsAlarmsCompletedEventHandler GetErrorsAlarmsCompleted {
-            add { UpdateCompletedHandler(ref bb, value, true); }
-            remove { UpdateCompletedHandler(ref bb, value, false); }
+            add { UpdateCompletedHandler(ref getErrorsAlarmsCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref getErrorsAlarmsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadGroupNumbersCompletedEventHandler LoadGroupNumbersCompleted {
-            add { UpdateCompletedHandler(ref bc, value, true); }
-            remove { UpdateCompletedHandler(ref bc, value, false); }
+            add { UpdateCompletedHandler(ref loadGroupNumbersCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadGroupNumbersCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadVoiceApplicationsCompletedEventHandler LoadVoiceApplicationsCompleted {
-            add { UpdateCompletedHandler(ref bd, value, true); }
-            remove { UpdateCompletedHandler(ref bd, value, false); }
+            add { UpdateCompletedHandler(ref loadVoiceApplicationsCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadVoiceApplicationsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadVoiceInstructionsCompletedEventHandler LoadVoiceInstructionsCompleted {
-            add { UpdateCompletedHandler(ref be, value, true); }
-            remove { UpdateCompletedHandler(ref be, value, false); }
+            add { UpdateCompletedHandler(ref loadVoiceInstructionsCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadVoiceInstructionsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadVoiceRecordingsCompletedEventHandler LoadVoiceRecordingsCompleted {
-            add { UpdateCompletedHandler(ref bf, value, true); }
-            remove { UpdateCompletedHandler(ref bf, value, false); }
+            add { UpdateCompletedHandler(ref loadVoiceRecordingsCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadVoiceRecordingsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadVoiceTimeConditionsCompletedEventHandler LoadVoiceTimeConditionsCompleted {
-            add { UpdateCompletedHandler(ref bg, value, true); }
-            remove { UpdateCompletedHandler(ref bg, value, false); }
+            add { UpdateCompletedHandler(ref loadVoiceTimeConditionsCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadVoiceTimeConditionsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadVoiceExtensionsCompletedEventHandler LoadVoiceExtensionsCompleted {
-            add { UpdateCompletedHandler(ref bh, value, true); }
-            remove { UpdateCompletedHandler(ref bh, value, false); }
+            add { UpdateCompletedHandler(ref loadVoiceExtensionsCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadVoiceExtensionsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadSystemVoiceRecordingsCompletedEventHandler LoadSystemVoiceRecordingsCompleted {
-            add { UpdateCompletedHandler(ref bi, value, true); }
-            remove { UpdateCompletedHandler(ref bi, value, false); }
+            add { UpdateCompletedHandler(ref loadSystemVoiceRecordingsCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadSystemVoiceRecordingsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetVoiceAppStates4GroupCompletedEventHandler GetVoiceAppStates4GroupCompleted {
-            add { UpdateCompletedHandler(ref bj, value, true); }
-            remove { UpdateCompletedHandler(ref bj, value, false); }
+            add { UpdateCompletedHandler(ref getVoiceAppStates4GroupCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref getVoiceAppStates4GroupCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadVoiceApplicationCompletedEventHandler LoadVoiceApplicationCompleted {
-            add { UpdateCompletedHandler(ref bk, value, true); }
-            remove { UpdateCompletedHandler(ref bk, value, false); }
+            add { UpdateCompletedHandler(ref loadVoiceApplicationCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadVoiceApplicationCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadVoiceInstructions4AppCompletedEventHandler LoadVoiceInstructions4AppCompleted {
-            add { UpdateCompletedHandler(ref bl, value, true); }
-            remove { UpdateCompletedHandler(ref bl, value, false); }
+            add { UpdateCompletedHandler(ref loadVoiceInstructions4AppCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadVoiceInstructions4AppCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadVoiceRecordings4AppCompletedEventHandler LoadVoiceRecordings4AppCompleted {
-            add { UpdateCompletedHandler(ref bm, value, true); }
-            remove { UpdateCompletedHandler(ref bm, value, false); }
+            add { UpdateCompletedHandler(ref loadVoiceRecordings4AppCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadVoiceRecordings4AppCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadVoiceTimeConditions4AppCompletedEventHandler LoadVoiceTimeConditions4AppCompleted {
-            add { UpdateCompletedHandler(ref bn, value, true); }
-            remove { UpdateCompletedHandler(ref bn, value, false); }
+            add { UpdateCompletedHandler(ref loadVoiceTimeConditions4AppCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadVoiceTimeConditions4AppCompleted, value, false); }
         }
         
         /// <remarks/>
         public event LoadVoiceExtensions4AppCompletedEventHandler LoadVoiceExtensions4AppCompleted {
-            add { UpdateCompletedHandler(ref bo, value, true); }
-            remove { UpdateCompletedHandler(ref bo, value, false); }
+            add { UpdateCompletedHandler(ref loadVoiceExtensions4AppCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref loadVoiceExtensions4AppCompleted, value, false); }
         }
         
         /// <remarks/>
         public event NewVoiceMessageCompletedEventHandler NewVoiceMessageCompleted {
-            add { UpdateCompletedHandler(ref bp, value, true); }
-            remove { UpdateCompletedHandler(ref bp, value, false); }
+            add { UpdateCompletedHandler(ref newVoiceMessageCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref newVoiceMessageCompleted, value, false); }
         }
         
         /// <remarks/>
         public event ClearGrabbedSMSCompletedEventHandler ClearGrabbedSMSCompleted {
-            add { UpdateCompletedHandler(ref bq, value, true); }
-            remove { UpdateCompletedHandler(ref bq, value, false); }
+            add { UpdateCompletedHandler(ref clearGrabbedSMSCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref clearGrabbedSMSCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GrabSMSToSendCompletedEventHandler GrabSMSToSendCompleted {
-            add { UpdateCompletedHandler(ref br, value, true); }
-            remove { UpdateCompletedHandler(ref br, value, false); }
+            add { UpdateCompletedHandler(ref grabSMSToSendCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref grabSMSToSendCompleted, value, false); }
         }
         
         /// <remarks/>
         public event UpdateSMSStatusCompletedEventHandler UpdateSMSStatusCompleted {
-            add { UpdateCompletedHandler(ref bs, value, true); }
-            remove { UpdateCompletedHandler(ref bs, value, false); }
+            add { UpdateCompletedHandler(ref updateSMSStatusCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref updateSMSStatusCompleted, value, false); }
         }
         
         /// <remarks/>
         public event UpdateSMSDlrStatusCompletedEventHandler UpdateSMSDlrStatusCompleted {
-            add { UpdateCompletedHandler(ref bt, value, true); }
-            remove { UpdateCompletedHandler(ref bt, value, false); }
+            add { UpdateCompletedHandler(ref updateSMSDlrStatusCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref updateSMSDlrStatusCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetSMSDlrStatusCompletedEventHandler GetSMSDlrStatusCompleted {
-            add { UpdateCompletedHandler(ref bu, value, true); }
-            remove { UpdateCompletedHandler(ref bu, value, false); }
+            add { UpdateCompletedHandler(ref getSMSDlrStatusCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref getSMSDlrStatusCompleted, value, false); }
         }
         
         /// <remarks/>
         public event NewSmsMessageCompletedEventHandler NewSmsMessageCompleted {
-            add { UpdateCompletedHandler(ref bv, value, true); }
-            remove { UpdateCompletedHandler(ref bv, value, false); }
+            add { UpdateCompletedHandler(ref newSmsMessageCompleted, value, true); }
+            remove { UpdateCompletedHandler(ref newSmsMessageCompleted, value, false); }
         }
     }
 }

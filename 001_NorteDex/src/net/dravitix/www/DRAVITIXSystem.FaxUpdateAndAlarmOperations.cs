@@ -24,9 +24,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGrabFaxJobsToConvertOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.grabFaxJobsToConvertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new GrabFaxJobsToConvertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.grabFaxJobsToConvertCompleted(this, new GrabFaxJobsToConvertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -54,9 +54,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnUnGrabJobsOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.unGrabJobsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new UnGrabJobsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unGrabJobsCompleted(this, new UnGrabJobsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +86,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnCompleteNonMergeJobConversionOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.completeNonMergeJobConversionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new CompleteNonMergeJobConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.completeNonMergeJobConversionCompleted(this, new CompleteNonMergeJobConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +116,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnMarkJobWithConversionErrorOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.markJobWithConversionErrorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new MarkJobWithConversionErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.markJobWithConversionErrorCompleted(this, new MarkJobWithConversionErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnUpdateFaxConversionOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.updateFaxConversionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new UpdateFaxConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateFaxConversionCompleted(this, new UpdateFaxConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnUpdateFaxStatusOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.updateFaxStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new UpdateFaxStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateFaxStatusCompleted(this, new UpdateFaxStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnEswitchUpdateFaxStatusOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.eswitchUpdateFaxStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new EswitchUpdateFaxStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eswitchUpdateFaxStatusCompleted(this, new EswitchUpdateFaxStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnNewFaxMessageOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.newFaxMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new NewFaxMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newFaxMessageCompleted(this, new NewFaxMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnEswitchGetActiveJobsOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.eswitchGetActiveJobsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new EswitchGetActiveJobsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eswitchGetActiveJobsCompleted(this, new EswitchGetActiveJobsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnEswitchGrabFaxesToSendOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.eswitchGrabFaxesToSendCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new EswitchGrabFaxesToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eswitchGrabFaxesToSendCompleted(this, new EswitchGrabFaxesToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnEswitchUnGrabFaxesToSendOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.eswitchUnGrabFaxesToSendCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new EswitchUnGrabFaxesToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eswitchUnGrabFaxesToSendCompleted(this, new EswitchUnGrabFaxesToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -348,9 +348,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnDownloadSoftwareUpdateOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.downloadSoftwareUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new DownloadSoftwareUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.downloadSoftwareUpdateCompleted(this, new DownloadSoftwareUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,9 +374,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnAlarmCheckInOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.alarmCheckInCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new AlarmCheckInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.alarmCheckInCompleted(this, new AlarmCheckInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -402,9 +402,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnAlarmRegisterErrorOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.alarmRegisterErrorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new AlarmRegisterErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.alarmRegisterErrorCompleted(this, new AlarmRegisterErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGetAlarmStatusOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.getAlarmStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new GetAlarmStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAlarmStatusCompleted(this, new GetAlarmStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGetTimedOutAlarmsOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.getTimedOutAlarmsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new GetTimedOutAlarmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTimedOutAlarmsCompleted(this, new GetTimedOutAlarmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,9 +476,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGetErrorsAlarmsOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.getErrorsAlarmsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new GetErrorsAlarmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getErrorsAlarmsCompleted(this, new GetErrorsAlarmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

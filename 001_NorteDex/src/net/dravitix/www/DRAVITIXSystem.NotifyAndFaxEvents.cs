@@ -5,301 +5,301 @@ namespace NorteDex.net.dravitix.www {
     
     public partial class DRAVITIXSystem : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private AddJobLogCompletedEventHandler s;
+        private AddJobLogCompletedEventHandler addJobLogCompleted;
         
-        private GetToBeNotifiedCompletedEventHandler t;
+        private GetToBeNotifiedCompletedEventHandler getToBeNotifiedCompleted;
         
-        private SetLogNotifiedCompletedEventHandler u;
+        private SetLogNotifiedCompletedEventHandler setLogNotifiedCompleted;
         
-        private GetTemplateCompletedEventHandler v;
+        private GetTemplateCompletedEventHandler getTemplateCompleted;
         
-        private GetMessageCompletedEventHandler w;
+        private GetMessageCompletedEventHandler getMessageCompleted;
         
-        private GetUsersToBeNotifiedCompletedEventHandler x;
+        private GetUsersToBeNotifiedCompletedEventHandler getUsersToBeNotifiedCompleted;
         
-        private AddPopCompletedEventHandler y;
+        private AddPopCompletedEventHandler addPopCompleted;
         
-        private SendSmsAlertCompletedEventHandler z;
+        private SendSmsAlertCompletedEventHandler sendSmsAlertCompleted;
         
-        private NightTimeCleanUpCompletedEventHandler aa;
+        private NightTimeCleanUpCompletedEventHandler nightTimeCleanUpCompleted;
         
-        private SendTaskReminders_dravitixCompletedEventHandler ab;
+        private SendTaskReminders_dravitixCompletedEventHandler sendTaskReminders_dravitixCompleted;
         
-        private SendOverdueTaskReminders_dravitixCompletedEventHandler ac;
+        private SendOverdueTaskReminders_dravitixCompletedEventHandler sendOverdueTaskReminders_dravitixCompleted;
         
-        private DedupeSuppressionTablesCompletedEventHandler ad;
+        private DedupeSuppressionTablesCompletedEventHandler dedupeSuppressionTablesCompleted;
         
-        private GetPullServicesCompletedEventHandler ae;
+        private GetPullServicesCompletedEventHandler getPullServicesCompleted;
         
-        private SendEmailToFaxCompletedEventHandler af;
+        private SendEmailToFaxCompletedEventHandler sendEmailToFaxCompleted;
         
-        private GrabFaxesToSendCompletedEventHandler ag;
+        private GrabFaxesToSendCompletedEventHandler grabFaxesToSendCompleted;
         
-        private UnGrabFaxesToSendCompletedEventHandler ah;
+        private UnGrabFaxesToSendCompletedEventHandler unGrabFaxesToSendCompleted;
         
-        private GrabFaxesToConvertCompletedEventHandler ai;
+        private GrabFaxesToConvertCompletedEventHandler grabFaxesToConvertCompleted;
         
-        private UnGrabFaxesToConvertCompletedEventHandler aj;
+        private UnGrabFaxesToConvertCompletedEventHandler unGrabFaxesToConvertCompleted;
         
-        private GrabFaxJobsToConvertCompletedEventHandler ak;
+        private GrabFaxJobsToConvertCompletedEventHandler grabFaxJobsToConvertCompleted;
         
-        private UnGrabJobsCompletedEventHandler al;
+        private UnGrabJobsCompletedEventHandler unGrabJobsCompleted;
         
-        private CompleteNonMergeJobConversionCompletedEventHandler am;
+        private CompleteNonMergeJobConversionCompletedEventHandler completeNonMergeJobConversionCompleted;
         
-        private MarkJobWithConversionErrorCompletedEventHandler an;
+        private MarkJobWithConversionErrorCompletedEventHandler markJobWithConversionErrorCompleted;
         
-        private UpdateFaxConversionCompletedEventHandler ao;
+        private UpdateFaxConversionCompletedEventHandler updateFaxConversionCompleted;
         
-        private UpdateFaxStatusCompletedEventHandler ap;
+        private UpdateFaxStatusCompletedEventHandler updateFaxStatusCompleted;
         
-        private EswitchUpdateFaxStatusCompletedEventHandler aq;
+        private EswitchUpdateFaxStatusCompletedEventHandler eswitchUpdateFaxStatusCompleted;
         
-        private NewFaxMessageCompletedEventHandler ar;
+        private NewFaxMessageCompletedEventHandler newFaxMessageCompleted;
         
-        private EswitchGetActiveJobsCompletedEventHandler at;
+        private EswitchGetActiveJobsCompletedEventHandler eswitchGetActiveJobsCompleted;
         
         /// <remarks/>
         public event AddJobLogCompletedEventHandler AddJobLogCompleted {
             add {
-                this.s = ((AddJobLogCompletedEventHandler)(System.Delegate.Combine(this.s, value)));
+                this.addJobLogCompleted = ((AddJobLogCompletedEventHandler)(System.Delegate.Combine(this.addJobLogCompleted, value)));
             }
             remove {
-                this.s = ((AddJobLogCompletedEventHandler)(System.Delegate.Remove(this.s, value)));
+                this.addJobLogCompleted = ((AddJobLogCompletedEventHandler)(System.Delegate.Remove(this.addJobLogCompleted, value)));
             }
         }
         /// <remarks/>
         public event GetToBeNotifiedCompletedEventHandler GetToBeNotifiedCompleted {
             add {
-                this.t = ((GetToBeNotifiedCompletedEventHandler)(System.Delegate.Combine(this.t, value)));
+                this.getToBeNotifiedCompleted = ((GetToBeNotifiedCompletedEventHandler)(System.Delegate.Combine(this.getToBeNotifiedCompleted, value)));
             }
             remove {
-                this.t = ((GetToBeNotifiedCompletedEventHandler)(System.Delegate.Remove(this.t, value)));
+                this.getToBeNotifiedCompleted = ((GetToBeNotifiedCompletedEventHandler)(System.Delegate.Remove(this.getToBeNotifiedCompleted, value)));
             }
         }
         /// <remarks/>
         public event SetLogNotifiedCompletedEventHandler SetLogNotifiedCompleted {
             add {
-                this.u = ((SetLogNotifiedCompletedEventHandler)(System.Delegate.Combine(this.u, value)));
+                this.setLogNotifiedCompleted = ((SetLogNotifiedCompletedEventHandler)(System.Delegate.Combine(this.setLogNotifiedCompleted, value)));
             }
             remove {
-                this.u = ((SetLogNotifiedCompletedEventHandler)(System.Delegate.Remove(this.u, value)));
+                this.setLogNotifiedCompleted = ((SetLogNotifiedCompletedEventHandler)(System.Delegate.Remove(this.setLogNotifiedCompleted, value)));
             }
         }
         /// <remarks/>
         public event GetTemplateCompletedEventHandler GetTemplateCompleted {
             add {
-                this.v = ((GetTemplateCompletedEventHandler)(System.Delegate.Combine(this.v, value)));
+                this.getTemplateCompleted = ((GetTemplateCompletedEventHandler)(System.Delegate.Combine(this.getTemplateCompleted, value)));
             }
             remove {
-                this.v = ((GetTemplateCompletedEventHandler)(System.Delegate.Remove(this.v, value)));
+                this.getTemplateCompleted = ((GetTemplateCompletedEventHandler)(System.Delegate.Remove(this.getTemplateCompleted, value)));
             }
         }
         /// <remarks/>
         public event GetMessageCompletedEventHandler GetMessageCompleted {
             add {
-                this.w = ((GetMessageCompletedEventHandler)(System.Delegate.Combine(this.w, value)));
+                this.getMessageCompleted = ((GetMessageCompletedEventHandler)(System.Delegate.Combine(this.getMessageCompleted, value)));
             }
             remove {
-                this.w = ((GetMessageCompletedEventHandler)(System.Delegate.Remove(this.w, value)));
+                this.getMessageCompleted = ((GetMessageCompletedEventHandler)(System.Delegate.Remove(this.getMessageCompleted, value)));
             }
         }
         /// <remarks/>
         public event GetUsersToBeNotifiedCompletedEventHandler GetUsersToBeNotifiedCompleted {
             add {
-                this.x = ((GetUsersToBeNotifiedCompletedEventHandler)(System.Delegate.Combine(this.x, value)));
+                this.getUsersToBeNotifiedCompleted = ((GetUsersToBeNotifiedCompletedEventHandler)(System.Delegate.Combine(this.getUsersToBeNotifiedCompleted, value)));
             }
             remove {
-                this.x = ((GetUsersToBeNotifiedCompletedEventHandler)(System.Delegate.Remove(this.x, value)));
+                this.getUsersToBeNotifiedCompleted = ((GetUsersToBeNotifiedCompletedEventHandler)(System.Delegate.Remove(this.getUsersToBeNotifiedCompleted, value)));
             }
         }
         /// <remarks/>
         public event AddPopCompletedEventHandler AddPopCompleted {
             add {
-                this.y = ((AddPopCompletedEventHandler)(System.Delegate.Combine(this.y, value)));
+                this.addPopCompleted = ((AddPopCompletedEventHandler)(System.Delegate.Combine(this.addPopCompleted, value)));
             }
             remove {
-                this.y = ((AddPopCompletedEventHandler)(System.Delegate.Remove(this.y, value)));
+                this.addPopCompleted = ((AddPopCompletedEventHandler)(System.Delegate.Remove(this.addPopCompleted, value)));
             }
         }
         /// <remarks/>
         public event SendSmsAlertCompletedEventHandler SendSmsAlertCompleted {
             add {
-                this.z = ((SendSmsAlertCompletedEventHandler)(System.Delegate.Combine(this.z, value)));
+                this.sendSmsAlertCompleted = ((SendSmsAlertCompletedEventHandler)(System.Delegate.Combine(this.sendSmsAlertCompleted, value)));
             }
             remove {
-                this.z = ((SendSmsAlertCompletedEventHandler)(System.Delegate.Remove(this.z, value)));
+                this.sendSmsAlertCompleted = ((SendSmsAlertCompletedEventHandler)(System.Delegate.Remove(this.sendSmsAlertCompleted, value)));
             }
         }
         /// <remarks/>
         public event NightTimeCleanUpCompletedEventHandler NightTimeCleanUpCompleted {
             add {
-                this.aa = ((NightTimeCleanUpCompletedEventHandler)(System.Delegate.Combine(this.aa, value)));
+                this.nightTimeCleanUpCompleted = ((NightTimeCleanUpCompletedEventHandler)(System.Delegate.Combine(this.nightTimeCleanUpCompleted, value)));
             }
             remove {
-                this.aa = ((NightTimeCleanUpCompletedEventHandler)(System.Delegate.Remove(this.aa, value)));
+                this.nightTimeCleanUpCompleted = ((NightTimeCleanUpCompletedEventHandler)(System.Delegate.Remove(this.nightTimeCleanUpCompleted, value)));
             }
         }
         /// <remarks/>
         public event SendTaskReminders_dravitixCompletedEventHandler SendTaskReminders_dravitixCompleted {
             add {
-                this.ab = ((SendTaskReminders_dravitixCompletedEventHandler)(System.Delegate.Combine(this.ab, value)));
+                this.sendTaskReminders_dravitixCompleted = ((SendTaskReminders_dravitixCompletedEventHandler)(System.Delegate.Combine(this.sendTaskReminders_dravitixCompleted, value)));
             }
             remove {
-                this.ab = ((SendTaskReminders_dravitixCompletedEventHandler)(System.Delegate.Remove(this.ab, value)));
+                this.sendTaskReminders_dravitixCompleted = ((SendTaskReminders_dravitixCompletedEventHandler)(System.Delegate.Remove(this.sendTaskReminders_dravitixCompleted, value)));
             }
         }
         /// <remarks/>
         public event SendOverdueTaskReminders_dravitixCompletedEventHandler SendOverdueTaskReminders_dravitixCompleted {
             add {
-                this.ac = ((SendOverdueTaskReminders_dravitixCompletedEventHandler)(System.Delegate.Combine(this.ac, value)));
+                this.sendOverdueTaskReminders_dravitixCompleted = ((SendOverdueTaskReminders_dravitixCompletedEventHandler)(System.Delegate.Combine(this.sendOverdueTaskReminders_dravitixCompleted, value)));
             }
             remove {
-                this.ac = ((SendOverdueTaskReminders_dravitixCompletedEventHandler)(System.Delegate.Remove(this.ac, value)));
+                this.sendOverdueTaskReminders_dravitixCompleted = ((SendOverdueTaskReminders_dravitixCompletedEventHandler)(System.Delegate.Remove(this.sendOverdueTaskReminders_dravitixCompleted, value)));
             }
         }
         /// <remarks/>
         public event DedupeSuppressionTablesCompletedEventHandler DedupeSuppressionTablesCompleted {
             add {
-                this.ad = ((DedupeSuppressionTablesCompletedEventHandler)(System.Delegate.Combine(this.ad, value)));
+                this.dedupeSuppressionTablesCompleted = ((DedupeSuppressionTablesCompletedEventHandler)(System.Delegate.Combine(this.dedupeSuppressionTablesCompleted, value)));
             }
             remove {
-                this.ad = ((DedupeSuppressionTablesCompletedEventHandler)(System.Delegate.Remove(this.ad, value)));
+                this.dedupeSuppressionTablesCompleted = ((DedupeSuppressionTablesCompletedEventHandler)(System.Delegate.Remove(this.dedupeSuppressionTablesCompleted, value)));
             }
         }
         /// <remarks/>
         public event GetPullServicesCompletedEventHandler GetPullServicesCompleted {
             add {
-                this.ae = ((GetPullServicesCompletedEventHandler)(System.Delegate.Combine(this.ae, value)));
+                this.getPullServicesCompleted = ((GetPullServicesCompletedEventHandler)(System.Delegate.Combine(this.getPullServicesCompleted, value)));
             }
             remove {
-                this.ae = ((GetPullServicesCompletedEventHandler)(System.Delegate.Remove(this.ae, value)));
+                this.getPullServicesCompleted = ((GetPullServicesCompletedEventHandler)(System.Delegate.Remove(this.getPullServicesCompleted, value)));
             }
         }
         /// <remarks/>
         public event SendEmailToFaxCompletedEventHandler SendEmailToFaxCompleted {
             add {
-                this.af = ((SendEmailToFaxCompletedEventHandler)(System.Delegate.Combine(this.af, value)));
+                this.sendEmailToFaxCompleted = ((SendEmailToFaxCompletedEventHandler)(System.Delegate.Combine(this.sendEmailToFaxCompleted, value)));
             }
             remove {
-                this.af = ((SendEmailToFaxCompletedEventHandler)(System.Delegate.Remove(this.af, value)));
+                this.sendEmailToFaxCompleted = ((SendEmailToFaxCompletedEventHandler)(System.Delegate.Remove(this.sendEmailToFaxCompleted, value)));
             }
         }
         /// <remarks/>
         public event GrabFaxesToSendCompletedEventHandler GrabFaxesToSendCompleted {
             add {
-                this.ag = ((GrabFaxesToSendCompletedEventHandler)(System.Delegate.Combine(this.ag, value)));
+                this.grabFaxesToSendCompleted = ((GrabFaxesToSendCompletedEventHandler)(System.Delegate.Combine(this.grabFaxesToSendCompleted, value)));
             }
             remove {
-                this.ag = ((GrabFaxesToSendCompletedEventHandler)(System.Delegate.Remove(this.ag, value)));
+                this.grabFaxesToSendCompleted = ((GrabFaxesToSendCompletedEventHandler)(System.Delegate.Remove(this.grabFaxesToSendCompleted, value)));
             }
         }
         /// <remarks/>
         public event UnGrabFaxesToSendCompletedEventHandler UnGrabFaxesToSendCompleted {
             add {
-                this.ah = ((UnGrabFaxesToSendCompletedEventHandler)(System.Delegate.Combine(this.ah, value)));
+                this.unGrabFaxesToSendCompleted = ((UnGrabFaxesToSendCompletedEventHandler)(System.Delegate.Combine(this.unGrabFaxesToSendCompleted, value)));
             }
             remove {
-                this.ah = ((UnGrabFaxesToSendCompletedEventHandler)(System.Delegate.Remove(this.ah, value)));
+                this.unGrabFaxesToSendCompleted = ((UnGrabFaxesToSendCompletedEventHandler)(System.Delegate.Remove(this.unGrabFaxesToSendCompleted, value)));
             }
         }
         /// <remarks/>
         public event GrabFaxesToConvertCompletedEventHandler GrabFaxesToConvertCompleted {
             add {
-                this.ai = ((GrabFaxesToConvertCompletedEventHandler)(System.Delegate.Combine(this.ai, value)));
+                this.grabFaxesToConvertCompleted = ((GrabFaxesToConvertCompletedEventHandler)(System.Delegate.Combine(this.grabFaxesToConvertCompleted, value)));
             }
             remove {
-                this.ai = ((GrabFaxesToConvertCompletedEventHandler)(System.Delegate.Remove(this.ai, value)));
+                this.grabFaxesToConvertCompleted = ((GrabFaxesToConvertCompletedEventHandler)(System.Delegate.Remove(this.grabFaxesToConvertCompleted, value)));
             }
         }
         /// <remarks/>
         public event UnGrabFaxesToConvertCompletedEventHandler UnGrabFaxesToConvertCompleted {
             add {
-                this.aj = ((UnGrabFaxesToConvertCompletedEventHandler)(System.Delegate.Combine(this.aj, value)));
+                this.unGrabFaxesToConvertCompleted = ((UnGrabFaxesToConvertCompletedEventHandler)(System.Delegate.Combine(this.unGrabFaxesToConvertCompleted, value)));
             }
             remove {
-                this.aj = ((UnGrabFaxesToConvertCompletedEventHandler)(System.Delegate.Remove(this.aj, value)));
+                this.unGrabFaxesToConvertCompleted = ((UnGrabFaxesToConvertCompletedEventHandler)(System.Delegate.Remove(this.unGrabFaxesToConvertCompleted, value)));
             }
         }
         /// <remarks/>
         public event GrabFaxJobsToConvertCompletedEventHandler GrabFaxJobsToConvertCompleted {
             add {
-                this.ak = ((GrabFaxJobsToConvertCompletedEventHandler)(System.Delegate.Combine(this.ak, value)));
+                this.grabFaxJobsToConvertCompleted = ((GrabFaxJobsToConvertCompletedEventHandler)(System.Delegate.Combine(this.grabFaxJobsToConvertCompleted, value)));
             }
             remove {
-                this.ak = ((GrabFaxJobsToConvertCompletedEventHandler)(System.Delegate.Remove(this.ak, value)));
+                this.grabFaxJobsToConvertCompleted = ((GrabFaxJobsToConvertCompletedEventHandler)(System.Delegate.Remove(this.grabFaxJobsToConvertCompleted, value)));
             }
         }
         /// <remarks/>
         public event UnGrabJobsCompletedEventHandler UnGrabJobsCompleted {
             add {
-                this.al = ((UnGrabJobsCompletedEventHandler)(System.Delegate.Combine(this.al, value)));
+                this.unGrabJobsCompleted = ((UnGrabJobsCompletedEventHandler)(System.Delegate.Combine(this.unGrabJobsCompleted, value)));
             }
             remove {
-                this.al = ((UnGrabJobsCompletedEventHandler)(System.Delegate.Remove(this.al, value)));
+                this.unGrabJobsCompleted = ((UnGrabJobsCompletedEventHandler)(System.Delegate.Remove(this.unGrabJobsCompleted, value)));
             }
         }
         /// <remarks/>
         public event CompleteNonMergeJobConversionCompletedEventHandler CompleteNonMergeJobConversionCompleted {
             add {
-                this.am = ((CompleteNonMergeJobConversionCompletedEventHandler)(System.Delegate.Combine(this.am, value)));
+                this.completeNonMergeJobConversionCompleted = ((CompleteNonMergeJobConversionCompletedEventHandler)(System.Delegate.Combine(this.completeNonMergeJobConversionCompleted, value)));
             }
             remove {
-                this.am = ((CompleteNonMergeJobConversionCompletedEventHandler)(System.Delegate.Remove(this.am, value)));
+                this.completeNonMergeJobConversionCompleted = ((CompleteNonMergeJobConversionCompletedEventHandler)(System.Delegate.Remove(this.completeNonMergeJobConversionCompleted, value)));
             }
         }
         /// <remarks/>
         public event MarkJobWithConversionErrorCompletedEventHandler MarkJobWithConversionErrorCompleted {
             add {
-                this.an = ((MarkJobWithConversionErrorCompletedEventHandler)(System.Delegate.Combine(this.an, value)));
+                this.markJobWithConversionErrorCompleted = ((MarkJobWithConversionErrorCompletedEventHandler)(System.Delegate.Combine(this.markJobWithConversionErrorCompleted, value)));
             }
             remove {
-                this.an = ((MarkJobWithConversionErrorCompletedEventHandler)(System.Delegate.Remove(this.an, value)));
+                this.markJobWithConversionErrorCompleted = ((MarkJobWithConversionErrorCompletedEventHandler)(System.Delegate.Remove(this.markJobWithConversionErrorCompleted, value)));
             }
         }
         /// <remarks/>
         public event UpdateFaxConversionCompletedEventHandler UpdateFaxConversionCompleted {
             add {
-                this.ao = ((UpdateFaxConversionCompletedEventHandler)(System.Delegate.Combine(this.ao, value)));
+                this.updateFaxConversionCompleted = ((UpdateFaxConversionCompletedEventHandler)(System.Delegate.Combine(this.updateFaxConversionCompleted, value)));
             }
             remove {
-                this.ao = ((UpdateFaxConversionCompletedEventHandler)(System.Delegate.Remove(this.ao, value)));
+                this.updateFaxConversionCompleted = ((UpdateFaxConversionCompletedEventHandler)(System.Delegate.Remove(this.updateFaxConversionCompleted, value)));
             }
         }
         /// <remarks/>
         public event UpdateFaxStatusCompletedEventHandler UpdateFaxStatusCompleted {
             add {
-                this.ap = ((UpdateFaxStatusCompletedEventHandler)(System.Delegate.Combine(this.ap, value)));
+                this.updateFaxStatusCompleted = ((UpdateFaxStatusCompletedEventHandler)(System.Delegate.Combine(this.updateFaxStatusCompleted, value)));
             }
             remove {
-                this.ap = ((UpdateFaxStatusCompletedEventHandler)(System.Delegate.Remove(this.ap, value)));
+                this.updateFaxStatusCompleted = ((UpdateFaxStatusCompletedEventHandler)(System.Delegate.Remove(this.updateFaxStatusCompleted, value)));
             }
         }
         /// <remarks/>
         public event EswitchUpdateFaxStatusCompletedEventHandler EswitchUpdateFaxStatusCompleted {
             add {
-                this.aq = ((EswitchUpdateFaxStatusCompletedEventHandler)(System.Delegate.Combine(this.aq, value)));
+                this.eswitchUpdateFaxStatusCompleted = ((EswitchUpdateFaxStatusCompletedEventHandler)(System.Delegate.Combine(this.eswitchUpdateFaxStatusCompleted, value)));
             }
             remove {
-                this.aq = ((EswitchUpdateFaxStatusCompletedEventHandler)(System.Delegate.Remove(this.aq, value)));
+                this.eswitchUpdateFaxStatusCompleted = ((EswitchUpdateFaxStatusCompletedEventHandler)(System.Delegate.Remove(this.eswitchUpdateFaxStatusCompleted, value)));
             }
         }
         /// <remarks/>
         public event NewFaxMessageCompletedEventHandler NewFaxMessageCompleted {
             add {
-                this.ar = ((NewFaxMessageCompletedEventHandler)(System.Delegate.Combine(this.ar, value)));
+                this.newFaxMessageCompleted = ((NewFaxMessageCompletedEventHandler)(System.Delegate.Combine(this.newFaxMessageCompleted, value)));
             }
             remove {
-                this.ar = ((NewFaxMessageCompletedEventHandler)(System.Delegate.Remove(this.ar, value)));
+                this.newFaxMessageCompleted = ((NewFaxMessageCompletedEventHandler)(System.Delegate.Remove(this.newFaxMessageCompleted, value)));
             }
         }
         /// <remarks/>
         public event EswitchGetActiveJobsCompletedEventHandler EswitchGetActiveJobsCompleted {
             add {
-                this.at = ((EswitchGetActiveJobsCompletedEventHandler)(System.Delegate.Combine(this.at, value)));
+                this.eswitchGetActiveJobsCompleted = ((EswitchGetActiveJobsCompletedEventHandler)(System.Delegate.Combine(this.eswitchGetActiveJobsCompleted, value)));
             }
             remove {
-                this.at = ((EswitchGetActiveJobsCompletedEventHandler)(System.Delegate.Remove(this.at, value)));
+                this.eswitchGetActiveJobsCompleted = ((EswitchGetActiveJobsCompletedEventHandler)(System.Delegate.Remove(this.eswitchGetActiveJobsCompleted, value)));
             }
         }
     }

@@ -10,9 +10,9 @@ namespace NorteDex.net.dravitix.www {
         /// discarded, and errors arrive in the args rather than being thrown.
         /// </summary>
         private void OnLoadGroupNumbersOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.loadGroupNumbersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new LoadGroupNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadGroupNumbersCompleted(this, new LoadGroupNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,11 +75,11 @@ namespace NorteDex.net.dravitix.www {
             // The subscriber list is read when the call completes, not when it starts. A handler
             // added while the call is in flight still receives it. With no handler attached, the
             // outcome, including any error, is dropped silently.
-            if ((this.bd != null)) {
+            if ((this.loadVoiceApplicationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged into the typed
                 // event args.
-                this.bd(this, new LoadVoiceApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadVoiceApplicationsCompleted(this, new LoadVoiceApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +116,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceInstructionsOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.loadVoiceInstructionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new LoadVoiceInstructionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadVoiceInstructionsCompleted(this, new LoadVoiceInstructionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceRecordingsOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.loadVoiceRecordingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new LoadVoiceRecordingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadVoiceRecordingsCompleted(this, new LoadVoiceRecordingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceTimeConditionsOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.loadVoiceTimeConditionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new LoadVoiceTimeConditionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadVoiceTimeConditionsCompleted(this, new LoadVoiceTimeConditionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceExtensionsOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.loadVoiceExtensionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new LoadVoiceExtensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadVoiceExtensionsCompleted(this, new LoadVoiceExtensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadSystemVoiceRecordingsOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.loadSystemVoiceRecordingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new LoadSystemVoiceRecordingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadSystemVoiceRecordingsCompleted(this, new LoadSystemVoiceRecordingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGetVoiceAppStates4GroupOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.getVoiceAppStates4GroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new GetVoiceAppStates4GroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVoiceAppStates4GroupCompleted(this, new GetVoiceAppStates4GroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +314,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceApplicationOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.loadVoiceApplicationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new LoadVoiceApplicationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadVoiceApplicationCompleted(this, new LoadVoiceApplicationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +347,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceInstructions4AppOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.loadVoiceInstructions4AppCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new LoadVoiceInstructions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadVoiceInstructions4AppCompleted(this, new LoadVoiceInstructions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceRecordings4AppOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.loadVoiceRecordings4AppCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new LoadVoiceRecordings4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadVoiceRecordings4AppCompleted(this, new LoadVoiceRecordings4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceTimeConditions4AppOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.loadVoiceTimeConditions4AppCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new LoadVoiceTimeConditions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadVoiceTimeConditions4AppCompleted(this, new LoadVoiceTimeConditions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnLoadVoiceExtensions4AppOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.loadVoiceExtensions4AppCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new LoadVoiceExtensions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadVoiceExtensions4AppCompleted(this, new LoadVoiceExtensions4AppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +479,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnNewVoiceMessageOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.newVoiceMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new NewVoiceMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newVoiceMessageCompleted(this, new NewVoiceMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,11 +515,11 @@ namespace NorteDex.net.dravitix.www {
         /// Handlers receive no data beyond success, cancellation and any error.
         /// </summary>
         private void OnClearGrabbedSMSOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.clearGrabbedSMSCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no result to wrap, so plain AsyncCompletedEventArgs is
                 // raised. Handlers can read only Error, Cancelled and UserState.
-                this.bq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.clearGrabbedSMSCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -554,9 +554,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGrabSMSToSendOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.grabSMSToSendCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new GrabSMSToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.grabSMSToSendCompleted(this, new GrabSMSToSendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -594,9 +594,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnUpdateSMSStatusOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.updateSMSStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new UpdateSMSStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateSMSStatusCompleted(this, new UpdateSMSStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -633,9 +633,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnUpdateSMSDlrStatusOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.updateSMSDlrStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new UpdateSMSDlrStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateSMSDlrStatusCompleted(this, new UpdateSMSDlrStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -36,9 +36,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnGetSMSDlrStatusOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.getSMSDlrStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new GetSMSDlrStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSMSDlrStatusCompleted(this, new GetSMSDlrStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -67,9 +67,9 @@ namespace NorteDex.net.dravitix.www {
         }
         
         private void OnNewSmsMessageOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.newSmsMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new NewSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.newSmsMessageCompleted(this, new NewSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
