@@ -11,28 +11,23 @@ namespace NorteDex.net.dravitix.www {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dravitix-tech.com/GetSMSDlrStatus", RequestNamespace="http://dravitix-tech.com/", ResponseNamespace="http://dravitix-tech.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public SMSDLR GetSMSDlrStatus(long handle, string customReference) {
-            string methodName = "GetSMSDlrStatus";
-            object[] results;
-            object[] parameters = new object[2];
-            parameters[0] = handle;
-            parameters[1] = customReference;
-            results = Invoke(methodName, parameters);
+            object[] results = this.Invoke("GetSMSDlrStatus", new object[] {
+                        handle,
+                        customReference});
             return ((SMSDLR)(results[0]));
         }
         
         public void GetSMSDlrStatusAsync(long handle, string customReference) {
-            GetSMSDlrStatusAsync(handle, customReference, null);
+            this.GetSMSDlrStatusAsync(handle, customReference, null);
         }
         
         public void GetSMSDlrStatusAsync(long handle, string customReference, object userState) {
             if ((this.GetSMSDlrStatusOperationCompleted == null)) {
                 this.GetSMSDlrStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSMSDlrStatusOperationCompleted);
             }
-            string methodName = "GetSMSDlrStatus";
-            object[] parameters = new object[2];
-            parameters[0] = handle;
-            parameters[1] = customReference;
-            this.InvokeAsync(methodName, parameters, this.GetSMSDlrStatusOperationCompleted, userState);
+            this.InvokeAsync("GetSMSDlrStatus", new object[] {
+                        handle,
+                        customReference}, this.GetSMSDlrStatusOperationCompleted, userState);
         }
         
         private void OnGetSMSDlrStatusOperationCompleted(object arg) {
@@ -44,26 +39,21 @@ namespace NorteDex.net.dravitix.www {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dravitix-tech.com/NewSmsMessage", RequestNamespace="http://dravitix-tech.com/", ResponseNamespace="http://dravitix-tech.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public dravitix_webservice_response NewSmsMessage(MessageDetails msg) {
-            string methodName = "NewSmsMessage";
-            object[] results;
-            object[] parameters = new object[1];
-            parameters[0] = msg;
-            results = Invoke(methodName, parameters);
+            object[] results = this.Invoke("NewSmsMessage", new object[] {
+                        msg});
             return ((dravitix_webservice_response)(results[0]));
         }
         
         public void NewSmsMessageAsync(MessageDetails msg) {
-            NewSmsMessageAsync(msg, null);
+            this.NewSmsMessageAsync(msg, null);
         }
         
         public void NewSmsMessageAsync(MessageDetails msg, object userState) {
             if ((this.NewSmsMessageOperationCompleted == null)) {
                 this.NewSmsMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnNewSmsMessageOperationCompleted);
             }
-            string methodName = "NewSmsMessage";
-            object[] parameters = new object[1];
-            parameters[0] = msg;
-            this.InvokeAsync(methodName, parameters, this.NewSmsMessageOperationCompleted, userState);
+            this.InvokeAsync("NewSmsMessage", new object[] {
+                        msg}, this.NewSmsMessageOperationCompleted, userState);
         }
         
         private void OnNewSmsMessageOperationCompleted(object arg) {
