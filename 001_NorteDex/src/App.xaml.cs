@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows;
 using System.Web.Services;
 using System.Reflection;
@@ -23,7 +22,7 @@ namespace NorteDex
                 bool bRestart = false;
                 string package = "agent";
 
-                if (e.Args != null && e.Args.Count() > 0)
+                if (e.Args != null && e.Args.Length > 0)
                 {
                     if (e.Args[0].ToLower() == "restart")
                     {
@@ -33,7 +32,7 @@ namespace NorteDex
                     {
                         package = e.Args[0].ToLower();
                     }
-                    if (e.Args.Count() > 1)
+                    if (e.Args.Length > 1)
                     {
                         if (e.Args[1].ToLower() == "restart")
                         {
@@ -91,7 +90,7 @@ namespace NorteDex
                 {
                     basepath += System.IO.Path.DirectorySeparatorChar;
                 }
-                for (int ctr = 0; ctr < files.Count<FilePackage>(); ctr++)
+                for (int ctr = 0; ctr < files.Length; ctr++)
                 {
                     string filepath = System.IO.Path.GetFullPath(System.IO.Path.Combine(localpath, files[ctr].fileName));
                     if (!filepath.StartsWith(basepath, StringComparison.OrdinalIgnoreCase))
