@@ -23,7 +23,7 @@ namespace CybeZo.Code
         {
             // The generated class takes the table name unchanged, so the table name must be a
             // valid C# identifier.
-            get { return String.Format("{0}", _table); }
+            get { return _table; }
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace CybeZo.Code
             // "public long id { get; set; }".
             for (int i = 0; i < _dtTable.Columns.Count; i++)
             {
-                fields += string.Format("\t\tpublic");
+                fields += "\t\tpublic";
 
                 var tp = _dtTable.Columns[i].DataType;
                 var classType = string.Empty;
@@ -161,8 +161,6 @@ namespace CybeZo.Code
                 if (tp == typeof(int)) classType = "int";
                 if (tp == typeof(long)) classType = "long";
                 if (tp == typeof(short)) classType = "int";
-                if (tp == typeof(int)) classType = "int";
-                if (tp == typeof(long)) classType = "long";
                 if (tp == typeof(UInt16)) classType = "int";
                 if (tp == typeof(UInt32)) classType = "int";
                 if (tp == typeof(UInt64)) classType = "long";
@@ -264,8 +262,6 @@ namespace CybeZo.Code
             if (tp == typeof(int)) rowType = " iflowsql.dbint(rec, ";
             if (tp == typeof(long)) rowType = " iflowsql.dblong(rec, ";
             if (tp == typeof(short)) rowType = " iflowsql.dbint(rec, ";
-            if (tp == typeof(int)) rowType = " iflowsql.dbint(rec, ";
-            if (tp == typeof(long)) rowType = " iflowsql.dblong(rec, ";
             if (tp == typeof(UInt16)) rowType = " iflowsql.dbint(rec, ";
             if (tp == typeof(UInt32)) rowType = " iflowsql.dbint(rec, ";
             if (tp == typeof(UInt64)) rowType = " iflowsql.dblong(rec, ";
@@ -453,7 +449,7 @@ namespace CybeZo.Code
                     value,
                     i < _dtTable.Columns.Count - 1 ? "," : "");                
 
-                retval += string.Format("{0}", rstr);
+                retval += rstr;
             }
 
             string whereValue;
@@ -523,7 +519,7 @@ namespace CybeZo.Code
             string template = "\t\tstatic public long Insert({1} Record)" +
                 "{0}" +
                 "\t\t{{{0}" +
-                "\t\t\tvar con = Globals.DRAVITIXConnection();" + "" +
+                "\t\t\tvar con = Globals.DRAVITIXConnection();" +
                 "{0}" +
                 "\t\t\tcon.TheConnection.Open();{0}{0}" +
 
@@ -576,7 +572,7 @@ namespace CybeZo.Code
                     i < _dtTable.Columns.Count - 1 ? "," : ")",
                     i < _dtTable.Columns.Count - 1 ? " +" + Environment.NewLine : "");               
                 
-                retval += String.Format("{0}", rstr);
+                retval += rstr;
             }
 
             // complete with parameters
@@ -586,7 +582,7 @@ namespace CybeZo.Code
                         Environment.NewLine, arg);
             }
 
-            retval += string.Format(");");
+            retval += ");";
 
             retval += string.Format("{0}" +
                 "\t\t\t\tvar com = DravitixOdbcClass.GetCommand(sql, con);{0}",
