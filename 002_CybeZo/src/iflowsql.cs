@@ -85,19 +85,19 @@ namespace CybeZo
                 // copying anything.
                 long filelength = rec.GetBytes(colIdx, 0, null, 0, 0);
                 byte[] buffer = new byte[filelength];
-                int chunkSize = Convert.ToInt32(10);
+                int chunkSize = 10;
                 byte[] chunk = new byte[chunkSize];
                 long fieldoffset = 0;
 
                 // Reads in 10-byte chunks; a short read marks the last chunk, e.g. a 25-byte field
                 // gives reads of 10, 10 and 5.
-                long retval = rec.GetBytes(colIdx, fieldoffset, chunk, 0, (int)chunkSize);
+                long retval = rec.GetBytes(colIdx, fieldoffset, chunk, 0, chunkSize);
                 while (retval == chunkSize)
                 {
                     Buffer.BlockCopy(chunk, 0, buffer, (int)fieldoffset, (int)retval);
                     fieldoffset += chunkSize;
 
-                    retval = rec.GetBytes(colIdx, fieldoffset, chunk, 0, (int)chunkSize);
+                    retval = rec.GetBytes(colIdx, fieldoffset, chunk, 0, chunkSize);
                 }
                 // Copies the final partial chunk, which may hold zero bytes when the length is an
                 // exact multiple of 10.
@@ -181,10 +181,10 @@ namespace CybeZo
                 {
                     // Each call asks for the bytes still missing, starting at the current offset,
                     // so the loop ends once the total reaches filelength.
-                    int read = (int)rec.GetBytes(colIdx, bytesRead, buffer, bytesRead, (int)filelength - bytesRead);
+                    int read = (int)rec.GetBytes(colIdx, bytesRead, buffer, bytesRead, filelength - bytesRead);
 
                     bytesRead += read;
-                };
+                }
 
                 return buffer;
             }
@@ -262,10 +262,10 @@ namespace CybeZo
                 int bytesRead = 0;
                 while (bytesRead < filelength)
                 {
-                    int read = (int)rec.GetBytes(colIdx, bytesRead, buffer, bytesRead, (int)filelength - bytesRead);
+                    int read = (int)rec.GetBytes(colIdx, bytesRead, buffer, bytesRead, filelength - bytesRead);
 
                     bytesRead += read;
-                };
+                }
 
                 return buffer;
             }
