@@ -10,35 +10,31 @@ namespace CybeZo
     /// </summary>
     public class textFile
     {
-        public List<string>
-         fields { get; set;}
+        public List<string> fields { get; set; }
 
-        public List<string>
-            values { get;    set; }
+        public List<string> values { get; set; }
 
         public string errorMessage { get; set; }
 
-        public bool isEof  {    get; set; }
+        public bool isEof { get; set; }
         private StreamReader strm;
         private string fname;
 
-        public enum
-            fileTypes
+        public enum fileTypes
         {
             unknown,
             csv,
             tab
         };
         
-        public fileTypes
-            fileType;
+        public fileTypes fileType;
 
         public textFile()
         {
             this.strm = null;
             this.fname = null;
             this.isEof = false;
-            this.fileType =textFile.fileTypes.unknown;
+            this.fileType = textFile.fileTypes.unknown;
         }
 
         /// <summary>
@@ -129,7 +125,7 @@ namespace CybeZo
         public bool isField(string fld)
         {
             string lowerFld = fld.ToLower();
-            int found = fields.IndexOf((lowerFld));
+            int found = fields.IndexOf(lowerFld);
             if (found > -1)
                 return true;
             return false;
@@ -138,7 +134,7 @@ namespace CybeZo
         public string getData(string fld)
         {
             // Relies on the header having been lowered in getFields, so the lookup ignores case.
-            int matchIdx = fields.IndexOf((fld.ToLower()));
+            int matchIdx = fields.IndexOf(fld.ToLower());
             if (matchIdx == -1)
             {
                 errorMessage = "Field does not exist";
