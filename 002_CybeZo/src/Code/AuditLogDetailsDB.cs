@@ -1,4 +1,3 @@
-using CybeZo;
 using System;
 
 namespace CybeZo.Code
@@ -115,7 +114,6 @@ namespace CybeZo.Code
                     audlog.Description = err.Message;
 
                     // this is just a recursion protection for the log. 
-                    var c = new AuditLogDetailsDB();
                     InsertRecord(audlog);
                 }
                 catch (Exception)
