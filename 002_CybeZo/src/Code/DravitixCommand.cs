@@ -8,17 +8,14 @@ namespace CybeZo.Code
         /// <summary>
         /// In seconds. Every constructor applies it in place of the 30-second default.
         /// </summary>
-        private const int theTimeout = 120;
+        internal const int theTimeout = 120;
 
         public MySqlCommand TheCommand { get; set; }
 
         public DravitixCommand()
         {
-            var com = new MySqlCommand();
-            com.CommandTimeout = theTimeout;    // set timeout - default is 30seconds
-
-            TheCommand = com;
-
+            TheCommand = new MySqlCommand();
+            TheCommand.CommandTimeout = theTimeout;    // set timeout - default is 30seconds
         }
 
         public DravitixCommand(string commandText)

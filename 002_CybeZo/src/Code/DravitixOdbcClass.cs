@@ -76,8 +76,8 @@ namespace CybeZo.Code
             // transaction.
             MyCom.TheCommand.Transaction = Transaction.TheTransaction;
 
-            // MySqlCommand.CommandTimeout is in seconds: 120, as in DravitixCommand.
-            MyCom.TheCommand.CommandTimeout = 120;
+            // MySqlCommand.CommandTimeout is in seconds, as in DravitixCommand.
+            MyCom.TheCommand.CommandTimeout = DravitixCommand.theTimeout;
         }
 
 
